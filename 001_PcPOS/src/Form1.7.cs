@@ -1,0 +1,21 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using FP300Service;
+using PcPOS.Repository;
+using PcPOSLibrary;
+using PcPOSLibrary.Data;
+using PcPOSLibrary.Repository;
+using PcPOSLibrary.View;
+using System.Timers;
+using System.Windows.Forms;
+
+namespace PcPOS
+{
+    public partial class Form1 : XtraForm
+    {
+        /// <summary>
+        /// Sale receipt XML file kept in the application's startup folder.
+        /// </summary>
+        static string path = Application.StartupPath + "\\satis_fisi.xml";
+    }
+}
