@@ -10,6 +10,8 @@ using Xunit;
 
 namespace PcPOS.Tests
 {
+    using Form = System.Windows.Forms.Form;
+
     /// <summary>
     /// One STA thread with a WinForms message loop runs the tests' UI code; dialogs are answered
     /// through their own controls when they are shown.
@@ -66,9 +68,9 @@ namespace PcPOS.Tests
             {
                 invoker.BeginInvoke((MethodInvoker)CloseDialogs);
                 done.Wait(TimeSpan.FromSeconds(10));
+                lock (answers) answers.Clear();
                 error = error ?? new TimeoutException("UI call did not end");
             }
-            lock (answers) answers.Clear();
             var late = Interlocked.Exchange(ref uiError, null);
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
             if (late != null) ExceptionDispatchInfo.Capture(late).Throw();

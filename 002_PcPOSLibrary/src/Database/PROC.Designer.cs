@@ -219,6 +219,42 @@ END")]
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CREATE PROCEDURE BARKODLAR_LIST\r\nAS\r\nBEGIN\r\n\tSET NOCOUNT ON;\r\n\tSELECT * FROM [dbo].[BARKODLAR] WITH(NOLOCK)\r\nEND")]
+        public string BARKODLAR_LIST {
+            get {
+                return ((string)(this["BARKODLAR_LIST"]));
+            }
+            set {
+                this["BARKODLAR_LIST"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CREATE PROCEDURE BARKODLAR_GET\r\n@barkod_id int\r\nAS\r\nBEGIN\r\n\tSET NOCOUNT ON;\r\n\tSELECT * FROM [dbo].[BARKODLAR] WITH(NOLOCK) WHERE barkod_id=@barkod_id\r\nEND")]
+        public string BARKODLAR_GET {
+            get {
+                return ((string)(this["BARKODLAR_GET"]));
+            }
+            set {
+                this["BARKODLAR_GET"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CREATE PROCEDURE BARKODLAR_GET_BARKOD\r\n@barkod_no nvarchar(50)\r\nAS\r\nBEGIN\r\n\tSET NOCOUNT ON;\r\n\tSELECT * FROM [dbo].[BARKODLAR] WITH(NOLOCK) WHERE barkod_no=@barkod_no\r\nEND")]
+        public string BARKODLAR_GET_BARKOD {
+            get {
+                return ((string)(this["BARKODLAR_GET_BARKOD"]));
+            }
+            set {
+                this["BARKODLAR_GET_BARKOD"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("create PROCEDURE [dbo].[STOK_SATIS_FIYATLAR_INSERT]\r\n(@fiyat_id int\r\n,@fiyat_kay" +
             "it_zamani datetime\r\n,@stok_id int\r\n,@fiyat_no int\r\n,@fiyat_kaydi_yapan varchar(30)" +
             "\r\n,@fiyat_fiyat decimal(18,2))\r\nAS\r\nBEGIN\r\n\t-- SET NOCOUNT ON added to prevent extra re" +

@@ -24,7 +24,13 @@ namespace PcPOSLibrary.Enum
         TAHSILAT = 5,
         TEDIYE = 6,
         STOK_GIRIS = 7,
-        IADE = 8
+        IADE = 8,
+        PERAKENDE_SATIS_FIRMA = SATIS,
+        MUSTERI_IADE = 9
+    }
+    public static class FIYAT_TIP_ENUM
+    {
+        public const int FIYAT_1 = 1;
     }
     public enum SISTEM_AYARLARI_FIS_YAZDIR_ENUM
     {

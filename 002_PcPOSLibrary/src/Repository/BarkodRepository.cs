@@ -37,5 +37,25 @@ namespace PcPOSLibrary.Repository
             // inserts.
             return DataContext.connection.Execute("BARKODLAR_INSERT", dParam, commandType: System.Data.CommandType.StoredProcedure);
         }
+
+        public int update(BARKODLAR barkod)
+        {
+            return insert(barkod);
+        }
+
+        public List<BARKODLAR> getList()
+        {
+            return DataContext.connection.Query<BARKODLAR>("BARKODLAR_LIST", commandType: System.Data.CommandType.StoredProcedure).ToList();
+        }
+
+        public BARKODLAR get(int barkod_id)
+        {
+            return DataContext.connection.QueryFirstOrDefault<BARKODLAR>("BARKODLAR_GET", new { barkod_id }, commandType: System.Data.CommandType.StoredProcedure);
+        }
+
+        public List<BARKODLAR> get(string barkod)
+        {
+            return DataContext.connection.Query<BARKODLAR>("BARKODLAR_GET_BARKOD", new { barkod_no = barkod }, commandType: System.Data.CommandType.StoredProcedure).ToList();
+        }
     }
 }

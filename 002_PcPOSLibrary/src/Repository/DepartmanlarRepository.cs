@@ -19,7 +19,7 @@ namespace PcPOSLibrary.Repository
         {
             // FirstOrDefault turns an empty result set into 0, so a caller cannot tell "no row"
             // from a returned zero.
-            return DataContext.connection.Query<int>("DEPARTMANLAR_KONTROL", new { kdv = kdv }, commandType: CommandType.StoredProcedure).FirstOrDefault();
+            return DataContext.connection.Query<int>("DEPARTMANLAR_KONTROL", new { dep_kdv = kdv }, commandType: CommandType.StoredProcedure).FirstOrDefault();
         }
 
         public DEPARTMANLAR get(int dep_id)

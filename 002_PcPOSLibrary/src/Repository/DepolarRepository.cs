@@ -13,9 +13,7 @@ namespace PcPOSLibrary.Repository
     {
         public DEPOLAR get(int depo_id)
         {
-            // This calls CARILER_GET with depo_id, not a DEPOLAR procedure, so the row shape must
-            // match DEPOLAR columns by name.
-            return DataContext.connection.Query<DEPOLAR>("CARILER_GET", new { depo_id = depo_id }, commandType: CommandType.StoredProcedure).FirstOrDefault();
+            return DataContext.connection.Query<DEPOLAR>("DEPOLAR_GET", new { depo_id = depo_id }, commandType: CommandType.StoredProcedure).FirstOrDefault();
         }
 
         public List<DEPOLAR> getList()

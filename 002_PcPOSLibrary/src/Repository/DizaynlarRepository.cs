@@ -43,14 +43,14 @@ namespace PcPOSLibrary.Repository
         {
             // Same procedure as getList(string); this overload keeps only the first row and
             // returns null when none match.
-            return DataContext.connection.Query<DIZAYNLAR>("DIZAYNLAR_GET_NAME", new { dizayn = dizayn }, commandType: CommandType.StoredProcedure).FirstOrDefault();
+            return DataContext.connection.Query<DIZAYNLAR>("DIZAYNLAR_GET_NAME", new { dizayn_type_ad = dizayn }, commandType: CommandType.StoredProcedure).FirstOrDefault();
         }
 
         public List<DIZAYNLAR> getList(string dizayn)
         {
             // Every row the name lookup returns is kept, so duplicate design names come back as
             // several entries.
-            return DataContext.connection.Query<DIZAYNLAR>("DIZAYNLAR_GET_NAME", new { dizayn = dizayn }, commandType: CommandType.StoredProcedure).ToList();
+            return DataContext.connection.Query<DIZAYNLAR>("DIZAYNLAR_GET_NAME", new { dizayn_type_ad = dizayn }, commandType: CommandType.StoredProcedure).ToList();
         }
     }
 }

@@ -33,7 +33,7 @@ namespace PcPOSLibrary.Repository
             IDbConnection connection = DataContext.connection;
             var parameters = new
             {
-                TeraziBarkod = teraziBarkod
+                param_stok_kod = teraziBarkod
             };
 
             // Returns the affected row count that Dapper reports for the procedure.
@@ -45,11 +45,9 @@ namespace PcPOSLibrary.Repository
             IDbConnection connection = DataContext.connection;
             var parameters = new
             {
-                TeraziBarkod = teraziBarkod
+                param_stok_kod = teraziBarkod
             };
 
-            // The procedure receives this value under the parameter name TeraziBarkod, the same
-            // name the weighed-goods update uses.
             return connection.Execute("UPDATE_ADETLI_BARKOD", parameters, commandType: CommandType.StoredProcedure);
         }
 
@@ -89,7 +87,7 @@ namespace PcPOSLibrary.Repository
             int sum = x1 + ciftSum;
 
             int roundedSum = 0;
-            if (sum.ToString().Length == 2)
+            if (sum.ToString().Length <= 2)
             {
                 string y = sum.ToString().Substring(0, 1) + "1";
                 roundedSum = 10 * Convert.ToInt32(y);

@@ -56,7 +56,7 @@ namespace PcPOSLibrary.Repository
         {
             SqlConnection conn = DataContext.connection;
             var sql = "GET_STOK_BARKOD";
-            var obj = new { STOK_BARKOD = barkod };
+            var obj = new { barkod = barkod };
             var list = conn.Query<STOKLAR>(sql, obj, commandType: CommandType.StoredProcedure).ToList();
             return list.FirstOrDefault();
         }
@@ -109,6 +109,16 @@ namespace PcPOSLibrary.Repository
             var sql = "STOK_INSERT_UPDATE";
             var obj = stok;
             return conn.QueryFirstOrDefault<ProcResponse>(sql, obj, commandType: CommandType.StoredProcedure);
+        }
+
+        public ProcResponse update(STOKLAR stok)
+        {
+            return insert(stok);
+        }
+
+        public STOKLAR getByStokKod(string kod)
+        {
+            return getList("STOK KOD", 0, kod).FirstOrDefault();
         }
     }
 }

@@ -29,7 +29,7 @@ namespace PcPOSLibrary.Repository
         {
             SqlConnection conn = DataContext.connection;
             var sql = "STOK_RESIMLERI_GET";
-            var obj = new { STOK_ID = stok_id };
+            var obj = new { resim_stok_id = stok_id };
             return conn.Query<STOK_RESIMLERI>(sql, obj, commandType: CommandType.StoredProcedure).FirstOrDefault();
         }
 
@@ -50,6 +50,11 @@ namespace PcPOSLibrary.Repository
             var sql = "STOK_RESIMLERI_INSERT";
             var obj = stok;
             return conn.Execute(sql, obj, commandType: CommandType.StoredProcedure);
+        }
+
+        public int update(STOK_RESIMLERI stok)
+        {
+            return insert(stok);
         }
     }
 }

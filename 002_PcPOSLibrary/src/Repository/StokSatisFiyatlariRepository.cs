@@ -43,5 +43,10 @@ namespace PcPOSLibrary.Repository
             var obj = fiyat;
             return conn.Execute(sql, obj, commandType: CommandType.StoredProcedure);
         }
+
+        public int update(STOK_SATIS_FIYATLAR fiyat)
+        {
+            return insert(fiyat);
+        }
     }
 }
