@@ -11,9 +11,7 @@ using PcPOS.Repository;
 using PcPOSLibrary.Data;
 using PcPOSLibrary.DizaynModel;
 using PcPOSLibrary.Enum;
-using PcPOSLibrary.Model;
 using PcPOSLibrary.Repository;
-using PcPOSLibrary.Rules;
 using PcPOSLibrary.View;
 using System;
 using System.Collections.Generic;
@@ -271,15 +269,11 @@ namespace PcPOS
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                         FrmPrintDialog dd = new FrmPrintDialog();
                         var result = dd.ShowDialog();
-                        // Cancelling the print dialog returns here. The fiscal register step and
-                        // the grid reset below then do not run, so the items stay on screen even
-                        // though the receipt is already stored.
-                        if (result == DialogResult.Cancel)
+                        // Cancelling the print dialog skips only the printout.
+                        if (result != DialogResult.Cancel)
                         {
-                            return;
+                            printRepo.print(pcpos, "PCPOS");
                         }
-
-                        printRepo.print(pcpos, "PCPOS");
                     }
                     else if(sistem.fis_yazdir == 3)
                     {
@@ -383,8 +377,13 @@ namespace PcPOS
                 fis.fis_id = fis_idi != null ? Convert.ToInt32(fis_idi) : 0;
                 fis.fis_depo_id = satis_par != null ? satis_par.satisp_depo_id : 0;
                 int fisId = fisRepo.FIS_INSERT(fis);
-                // The insert result is used as the id as returned.
+                // FIS_INSERT returns 0 when it updates an existing receipt, which keeps its id and
+                // gets its current lines in place of the old ones.
+                if (fisId == 0)
+                    fisId = Convert.ToInt32(fis_idi);
                 fis.fis_id = fisId;
+                if (fisRepo.STOK_HAREKETLERI_FIS_ID(fisId) > 0)
+                    fisRepo.STOK_HAREKET_REMOVE(fisId);
                 pcpos.fis = fis;
 
                 foreach (var item in model)
@@ -410,6 +409,9 @@ namespace PcPOS
                     }
                     shareket.stokh_stok_adi = item.stok_adi;
                     shareket.stokh_barkod = item.barkod;
+                    shareket.stokh_sira_no = item.sira_no;
+                    shareket.stokh_stok_bakiye = item.stok_bakiye;
+                    shareket.stokh_fiyat = item.fiyat;
                     shareket.stokh_genel_toplam = item.genel_toplam;
                     shareket.stokh_id = 0;
                     shareket.stokh_iskonto = item.iskonto;
@@ -658,6 +660,23 @@ namespace PcPOS
         }
 
 
+
+        private void btnNakit_Click(object sender, EventArgs e)
+        {
+            HelperRepository.ButtonClick();
+            var hareket = bndFisListesi.DataSource as List<FisHareketView>;
+            if (hareket == null || hareket.Count == 0) return;
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitFormKayitEdiliyor), true, true, DevExpress.XtraSplashScreen.SplashFormStartPosition.CenterScreen, new Point(0, 0), DevExpress.XtraSplashScreen.ParentFormState.Locked);
+            FisKaydet(hareket, "NAKİT", null, "RS", fis_id);
+            fis_id = 0;
+            try
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
+            catch (Exception)
+            {
+            }
+        }
 
         private void btnKredi_Click(object sender, EventArgs e)
         {

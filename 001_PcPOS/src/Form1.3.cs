@@ -1,8 +1,5 @@
 using DevExpress.XtraSplashScreen;
 using Hugin.POS.CompactPrinter.FP300;
-using PcPOS.Class;
-using PcPOS.EFaturaElektronikBelge;
-using PcPOS.Enum;
 using PcPOS.Form;
 using PcPOS.Helpers;
 using PcPOSLibrary;
@@ -21,7 +18,6 @@ namespace PcPOS
 {
     public partial class Form1 : DevExpress.XtraEditors.XtraForm
     {
-        private int plu_kategori_id = 0;
         private List<PLU_KATEGORI> _pluList = new List<PLU_KATEGORI>();
         /// <summary>
         /// Zero after a new receipt. It holds the reopened or recalled receipt's id after loading
@@ -53,8 +49,6 @@ namespace PcPOS
         /// binding.
         /// </summary>
         private List<FisHareketView> _fisHareket = new List<FisHareketView>();
-        PcPOSLibrary.Repository.FisRepository fisRepo = new PcPOSLibrary.Repository.FisRepository();
-        PcPOSLibrary.Repository.StokRepository stokRepo = new PcPOSLibrary.Repository.StokRepository();
         private void txtBirimFiyat_EditValueChanged(object sender, EventArgs e)
         {
 
@@ -408,6 +402,70 @@ namespace PcPOS
             txtBarkod.Focus();
         }
 
+        private void btnFisIptal_Click(object sender, EventArgs e)
+        {
+            btnYeniFis_Click(sender, e);
+        }
+
+        /// <summary>
+        /// The next scan removes its line instead of adding one; txtBarkod_KeyDown ends the mode.
+        /// </summary>
+        private void btnUrunIptal_Click(object sender, EventArgs e)
+        {
+            iptal = true;
+            btnUrunIptal.Text = "İPTAL MODU";
+            txtBarkod.Focus();
+        }
+
+        private void btnSatirSil_Click(object sender, EventArgs e)
+        {
+            _fisHareket.Remove(gridView1.GetFocusedRow() as FisHareketView);
+            gridView1.RefreshData();
+            SiraNoGuncelle();
+            Toplam();
+        }
+
+        private void btnMiktarDegistir_Click(object sender, EventArgs e)
+        {
+            SatirDegistir((satir, deger) => satir.miktar = deger);
+        }
+
+        private void btnFiyatDegistir_Click(object sender, EventArgs e)
+        {
+            SatirDegistir((satir, deger) => satir.fiyat = deger);
+        }
+
+        private void btnSatirIskonto_Click(object sender, EventArgs e)
+        {
+            SatirDegistir((satir, deger) => satir.iskonto = deger);
+        }
+
+        /// <summary>
+        /// Sets a value of the focused line from the number confirmed in FrmFiyatDegistir, then
+        /// recomputes the total.
+        /// </summary>
+        void SatirDegistir(Action<FisHareketView, double> degistir)
+        {
+            var satir = gridView1.GetFocusedRow() as FisHareketView;
+            if (satir == null) return;
+            using (FrmFiyatDegistir frm = new FrmFiyatDegistir(satir.stok_adi))
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                    degistir(satir, FrmFiyatDegistir.fiyat);
+            }
+            Toplam();
+        }
+
+        /// <summary>
+        /// Keypad digits and the comma are appended to the barcode box.
+        /// </summary>
+        private void btnRakam_Click(object sender, EventArgs e)
+        {
+            txtBarkod.Text += ((Control)sender).Text;
+            txtBarkod.Focus();
+            txtBarkod.Select(txtBarkod.Text.Length, 0);
+        }
+
         private void btnFiyatlaSat_Click(object sender, EventArgs e)
         {
             HelperRepository.ButtonClick();
@@ -506,12 +564,6 @@ namespace PcPOS
                 s++;
             }
         }
-        /// <summary>
-        /// Page size must match the seven category buttons. A larger value would fetch items that
-        /// no button shows.
-        /// </summary>
-        int len = 7;
-        int skip = 0;
 
         /// <summary>
         /// Moves to the next page of seven categories and wraps to the first when the page is
@@ -539,6 +591,7 @@ namespace PcPOS
                 {
                     btnPluKategori1.Text = item.plu_kategori_ad;
                     btnPluKategori1.Tag = item.plu_kategori_id;
+                    skip_plu = 0;
                     LoadPlu(item.plu_kategori_id);
                 }
                 if (s == 2)

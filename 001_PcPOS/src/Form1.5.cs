@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PcPOSLibrary.Repository;
 using DevExpress.XtraPrinting;
-using Hugin.POS.Printer.CompactPrinter;
 using DevExpress.XtraReports.UI;
 using PcPOS.Helpers;
 using System.Linq;

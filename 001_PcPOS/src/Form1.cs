@@ -9,7 +9,6 @@ using PcPOSLibrary.Data;
 using PcPOSLibrary.Enum;
 using PcPOSLibrary.Repository;
 using PcPOSLibrary.View;
-using PcPOSLibrary.View.Hugin;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -23,10 +22,8 @@ namespace PcPOS
     public partial class Form1 : DevExpress.XtraEditors.XtraForm
     {
         int plu_kategori_id = 0;
-        private List<PLU_KATEGORI> _pluList;
         private List<PluView> _pluMenuList;
         decimal toplam_tutar = 0;
-        public int fis_id { get; set; }
 
         /// <summary>
         /// The value 7 equals the number of btnPluKategori buttons.
@@ -44,7 +41,6 @@ namespace PcPOS
         /// Receipts default to the PERAKENDE_SATIS_FIRMA movement type.
         /// </summary>
         public FIS_HAREKET_TIP_ENUM fis_hareket { get; set; } = FIS_HAREKET_TIP_ENUM.PERAKENDE_SATIS_FIRMA;
-        private List<FisHareketView> _fisHareket;
         /// <summary>
         /// When true, the next scan removes a matching line instead of adding one. The scan handler
         /// resets it.
@@ -284,6 +280,7 @@ namespace PcPOS
                     if (result.status)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("HUGİN BAĞLANTI BAŞARILI");
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                     }
                     else
                     {
@@ -341,6 +338,21 @@ namespace PcPOS
                 return;
             }
             frm.Activate();
+        }
+
+        private void btnUrunListesi_Click(object sender, EventArgs e)
+        {
+            btnUrunler_Click(sender, e);
+        }
+
+        /// <summary>
+        /// ÜRÜN EKLE and the keypad's ENTER add what txtBarkod holds through the same path as a
+        /// scanned barcode.
+        /// </summary>
+        private void btnUrunSec_Click(object sender, EventArgs e)
+        {
+            txtBarkod_KeyDown(sender, new KeyEventArgs(Keys.Enter));
+            txtBarkod.Focus();
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -569,6 +581,12 @@ namespace PcPOS
             // Focus goes back to the barcode box so the next scan lands there.
             txtBarkod.Focus();
             gridView1.RefreshData();
+        }
+
+        void SiraNoGuncelle()
+        {
+            for (int i = 0; i < _fisHareket.Count; i++)
+                _fisHareket[i].sira_no = i + 1;
         }
 
         /// <summary>

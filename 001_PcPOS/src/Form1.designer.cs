@@ -20,6 +20,7 @@ namespace PcPOS
             else
             {
                 plu_kategori_id = Convert.ToInt32(btnPluKategori1.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori1.Tag));
             }
         }
@@ -63,6 +64,7 @@ namespace PcPOS
             else
             {
                 plu_kategori_id = Convert.ToInt32(btnPluKategori2.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori2.Tag));
             }
         }
@@ -83,6 +85,7 @@ namespace PcPOS
 
 
                 plu_kategori_id = Convert.ToInt32(btnPluKategori3.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori3.Tag));
             }
         }
@@ -101,6 +104,7 @@ namespace PcPOS
             else
             {
                 plu_kategori_id = Convert.ToInt32(btnPluKategori4.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori4.Tag));
             }
         }
@@ -121,6 +125,7 @@ namespace PcPOS
 
 
                 plu_kategori_id = Convert.ToInt32(btnPluKategori5.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori5.Tag));
             }
         }
@@ -139,6 +144,7 @@ namespace PcPOS
             {
                 txtBarkod.Focus();
                 plu_kategori_id = Convert.ToInt32(btnPluKategori6.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori6.Tag));
             }
         }
@@ -157,6 +163,7 @@ namespace PcPOS
             {
                 txtBarkod.Focus();
                 plu_kategori_id = Convert.ToInt32(btnPluKategori7.Tag);
+                skip_plu = 0;
                 LoadPlu(Convert.ToInt32(btnPluKategori7.Tag));
             }
         }
@@ -242,7 +249,7 @@ namespace PcPOS
             }
             else
             {
-                txtBarkod.Text = btnPlu4.Tag.ToString();
+                txtBarkod.Text += btnPlu4.Tag.ToString();
                 
                 KeyEventArgs ex = new KeyEventArgs(Keys.Enter);
 
@@ -285,7 +292,7 @@ namespace PcPOS
             }
             else
             {
-                txtBarkod.Text = btnPlu6.Tag.ToString();
+                txtBarkod.Text += btnPlu6.Tag.ToString();
                 
                 KeyEventArgs ex = new KeyEventArgs(Keys.Enter);
                 txtBarkod_KeyDown("enter", ex);
@@ -327,7 +334,7 @@ namespace PcPOS
             }
             else
             {
-                txtBarkod.Text = btnPlu8.Tag.ToString();
+                txtBarkod.Text += btnPlu8.Tag.ToString();
                 
                 KeyEventArgs ex = new KeyEventArgs(Keys.Enter);
                 txtBarkod_KeyDown("enter", ex);
@@ -474,7 +481,7 @@ namespace PcPOS
             }
             else
             {
-                txtBarkod.Text = btnPlu15.Tag.ToString();
+                txtBarkod.Text += btnPlu15.Tag.ToString();
                 
                 KeyEventArgs ex = new KeyEventArgs(Keys.Enter);
                 txtBarkod_KeyDown("enter", ex);
@@ -537,7 +544,7 @@ namespace PcPOS
             }
             else
             {
-                txtBarkod.Text = btnPlu18.Tag.ToString();
+                txtBarkod.Text += btnPlu18.Tag.ToString();
                 
                 KeyEventArgs ex = new KeyEventArgs(Keys.Enter);
                 txtBarkod_KeyDown("enter", ex);
@@ -600,7 +607,7 @@ namespace PcPOS
             }
             else
             {
-                txtBarkod.Text = btnPlu21.Tag.ToString();
+                txtBarkod.Text += btnPlu21.Tag.ToString();
                 
                 KeyEventArgs ex = new KeyEventArgs(Keys.Enter);
                 txtBarkod_KeyDown("enter", ex);

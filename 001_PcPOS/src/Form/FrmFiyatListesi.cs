@@ -82,6 +82,8 @@ namespace PcPOS.Form
                 item.fiyat_kayit_zamani = DateTime.Now;
                 fiyatRepo.insert(item);
             }
+            fiyatList = fiyatRepo.getList(_stok_id);
+            bndStokFiyatListesi.DataSource = fiyatList;
             MessageBox.Show("İşlem Tamamlandı");
         }
         private void gridVStokSatisFiyatListesi_ShownEditor(object sender, EventArgs e)

@@ -272,7 +272,7 @@ namespace PcPOS.Form
             this.IconOptions.Image = Resources.icon;
             this.Name = "FrmKategoriListesi";
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "Kategor iListesi";
+            this.Text = "Kategori Listesi";
             this.Activated += new EventHandler(this.FrmKategoriListesi_Activated);
             this.Load += new EventHandler(this.FrmKategoriListesi_Load);
             ((ISupportInitialize)(this.panelControl1)).EndInit();

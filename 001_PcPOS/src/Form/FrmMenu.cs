@@ -1,0 +1,104 @@
+using System;
+using System.Windows.Forms;
+using PcPOS.Helpers;
+
+namespace PcPOS.Form
+{
+    public partial class FrmMenu : DevExpress.XtraEditors.XtraForm
+    {
+        public FrmMenu()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmMenu_Load(object sender, EventArgs e)
+        {
+            // The reports exist only on the fiscal register that Form1 connects to.
+            btnZRaporu.Visible = btnXRaporu.Visible = Program.parametreler?.yazar_kasa == "hugin";
+        }
+
+        /// <summary>
+        /// Only one window of each kind is kept open, found by form name.
+        /// </summary>
+        private void Ac<T>(bool modal) where T : System.Windows.Forms.Form, new()
+        {
+            HelperRepository.ButtonClick();
+            T frm = (T)Application.OpenForms[typeof(T).Name];
+            if (frm != null)
+            {
+                frm.Activate();
+                return;
+            }
+            frm = new T();
+            if (modal)
+                frm.ShowDialog(this);
+            else
+                frm.Show();
+        }
+
+        private void btnUrunler_Click(object sender, EventArgs e)
+        {
+            Ac<FrmUrunler>(true);
+        }
+
+        private void btnCariler_Click(object sender, EventArgs e)
+        {
+            Ac<FrmCariler>(true);
+        }
+
+        private void btnKategoriler_Click(object sender, EventArgs e)
+        {
+            Ac<FrmKategoriListesi>(true);
+        }
+
+        // FrmPlular and FrmDizaynlar are not modal: their SİL and other buttons carry a
+        // DialogResult, which would close a modal window.
+        private void btnPlular_Click(object sender, EventArgs e)
+        {
+            Ac<FrmPlular>(false);
+        }
+
+        private void btnKasalar_Click(object sender, EventArgs e)
+        {
+            Ac<FrmKasaKartlari>(true);
+        }
+
+        private void btnBankalar_Click(object sender, EventArgs e)
+        {
+            Ac<FrmBankaKartlari>(true);
+        }
+
+        private void btnDizaynlar_Click(object sender, EventArgs e)
+        {
+            Ac<FrmDizaynlar>(false);
+        }
+
+        private void btnAyarlar_Click(object sender, EventArgs e)
+        {
+            Ac<FrmAyarlar>(true);
+        }
+
+        private void btnSistemAyarlari_Click(object sender, EventArgs e)
+        {
+            Ac<FrmSistemAyarlari>(true);
+        }
+
+        private void btnZRaporu_Click(object sender, EventArgs e)
+        {
+            HelperRepository.ButtonClick();
+            Form1.huginRepo.ZRaporuAl();
+        }
+
+        private void btnXRaporu_Click(object sender, EventArgs e)
+        {
+            HelperRepository.ButtonClick();
+            Form1.huginRepo.XRaporuAl();
+        }
+
+        private void btnKapat_Click(object sender, EventArgs e)
+        {
+            HelperRepository.ButtonClick();
+            Close();
+        }
+    }
+}
