@@ -31,7 +31,8 @@ namespace DevExpress.XtraReports.UI
 
         public static XtraReport FromFile(string path, bool loadState)
         {
-            var x = XElement.Load(path);
+            XElement x;
+            using (var s = File.OpenRead(path)) x = XElement.Load(s);
             return new XtraReport { Name = (string)x.Attribute("Name"), DisplayName = (string)x.Attribute("DisplayName") };
         }
 

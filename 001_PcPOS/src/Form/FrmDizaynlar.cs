@@ -108,6 +108,7 @@ namespace PcPOS.Form
             // the row's name.
             if (!System.IO.File.Exists(template))
             {
+                System.IO.Directory.CreateDirectory(path);
                 report.CreateDocument();
                 report.SaveLayout(template);
             }

@@ -1,3 +1,4 @@
+using Dapper;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -305,6 +306,7 @@ namespace PcPOS.Tests.Program
                     eskiSunucu.satisp_id = 0;
                     new SatisParametreleriRepository().insert(eskiSunucu);
                 }
+                else DataContext.connection.Execute("DELETE FROM SATIS_PARAMETRELERI");
             }
         }
 

@@ -1,0 +1,12 @@
+using DevExpress.XtraEditors;
+
+namespace PcPOS.Form
+{
+    public partial class FrmPrintDialog : XtraForm
+    {
+        public FrmPrintDialog()
+        {
+            InitializeComponent();
+        }
+    }
+}
