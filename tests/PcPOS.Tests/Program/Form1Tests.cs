@@ -127,22 +127,10 @@ namespace PcPOS.Tests.Program
             Assert.Equal(-1m, fisRepo.barkod_ara(stok.stok_barkod).stok_bakiye);
         }
 
-        /// <summary>Runs a test with the local settings changed, putting the old row back after.</summary>
-        static void Ayarla(Action<SISTEM_AYARLARI> degistir, Action test)
-        {
-            var databaseRepo = new DatabaseOperations();
-            var eski = databaseRepo.getSistemAyarlari();
-            var yeni = databaseRepo.getSistemAyarlari();
-            degistir(yeni);
-            databaseRepo.insertSistemAyarlari(yeni);
-            try { test(); }
-            finally { databaseRepo.insertSistemAyarlari(eski); }
-        }
-
         [Fact]
         public void YazdirmaIptalindeSatisEkrandanSilinir()
         {
-            Ayarla(a => a.fis_yazdir = 2, () =>
+            SalesScreen.Ayarla(a => a.fis_yazdir = 2, () =>
             {
                 var stok = DatabaseFixture.YeniStok();
                 ekran.Okut(stok.stok_barkod);
@@ -158,7 +146,7 @@ namespace PcPOS.Tests.Program
         public void YazarKasaBaglanincaBeklemeKapanirNakitSatisKasayaGider()
         {
             using (var kasa = HuginRegisterStandIn.Start())
-                Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = kasa.Port; }, () =>
+                SalesScreen.Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = kasa.Port; }, () =>
                 {
                     using (var satis = new SalesScreen(db))
                     {

@@ -29,22 +29,12 @@ namespace PcPOS.Tests.Program
         }
 
         /// <summary>Opens the sales screen with the register at 127.0.0.1:port, putting the old settings back after.</summary>
-        void Kasada(int port, Action<SalesScreen> test)
-        {
-            var databaseRepo = new DatabaseOperations();
-            var eski = databaseRepo.getSistemAyarlari();
-            var yeni = databaseRepo.getSistemAyarlari();
-            yeni.yazar_kasa = "hugin";
-            yeni.yazarkasa_baglanti = "127.0.0.1";
-            yeni.yazarkasa_port = port;
-            databaseRepo.insertSistemAyarlari(yeni);
-            try
+        void Kasada(int port, Action<SalesScreen> test) =>
+            SalesScreen.Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = port; }, () =>
             {
                 using (var ekran = new SalesScreen(db))
                     test(ekran);
-            }
-            finally { databaseRepo.insertSistemAyarlari(eski); }
-        }
+            });
 
         static FISLER SonFis() => DataContext.connection.Query<FISLER>("select top 1 * from FISLER order by fis_id desc").Single();
 

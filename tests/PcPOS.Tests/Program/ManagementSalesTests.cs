@@ -32,18 +32,6 @@ namespace PcPOS.Tests.Program
             PcPOS.Program.kullanici = new Kullanicilar { AdSoyad = "TEST YÖNETİCİ" };
         }
 
-        /// <summary>Runs a test with the local settings changed, putting the old row back after.</summary>
-        static void Ayarla(Action<SISTEM_AYARLARI> degistir, Action test)
-        {
-            var databaseRepo = new DatabaseOperations();
-            var eski = databaseRepo.getSistemAyarlari();
-            var yeni = databaseRepo.getSistemAyarlari();
-            degistir(yeni);
-            databaseRepo.insertSistemAyarlari(yeni);
-            try { test(); }
-            finally { databaseRepo.insertSistemAyarlari(eski); }
-        }
-
         [Fact]
         public void EkBarkodUrunuSatistaBulur()
         {
@@ -129,7 +117,7 @@ namespace PcPOS.Tests.Program
             var cari = new CariRepository().get(kod);
             Assert.Equal("TEST CARİ " + kod, cari.cari_unvan);
 
-            Ayarla(a => a.fis_yazdir = 1, () =>
+            SalesScreen.Ayarla(a => a.fis_yazdir = 1, () =>
             {
                 using (var satis = new SalesScreen(db))
                 {
@@ -160,7 +148,7 @@ namespace PcPOS.Tests.Program
         public void MenuRaporlariYazarKasayaGider()
         {
             using (var kasa = HuginRegisterStandIn.Start())
-                Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = kasa.Port; }, () =>
+                SalesScreen.Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = kasa.Port; }, () =>
                 {
                     using (var satis = new SalesScreen(db))
                     {

@@ -65,6 +65,18 @@ namespace PcPOS.Tests.Program
             Cagir(Form, "txtBarkod_KeyDown", new KeyEventArgs(Keys.Enter));
         });
 
+        /// <summary>Runs the test with the local settings changed, putting the old row back after.</summary>
+        public static void Ayarla(Action<SISTEM_AYARLARI> degistir, Action test)
+        {
+            var databaseRepo = new DatabaseOperations();
+            var eski = databaseRepo.getSistemAyarlari();
+            var yeni = databaseRepo.getSistemAyarlari();
+            degistir(yeni);
+            databaseRepo.insertSistemAyarlari(yeni);
+            try { test(); }
+            finally { databaseRepo.insertSistemAyarlari(eski); }
+        }
+
         public void Dispose() => Ui.Run(() => Form.Dispose());
     }
 }
