@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraWaitForm;
 using PcPOSLibrary.Data;
 using PcPOSLibrary.Repository;
 using Xunit;
@@ -69,8 +68,8 @@ namespace PcPOS.Tests
         }
     }
 
-    /// <summary>Stands in for the program's LoadingProgresBar; records the descriptions CreateTable shows.</summary>
-    public class BeklemeFormu : WaitForm
+    /// <summary>The program's LoadingProgresBar, recording the descriptions CreateTable shows.</summary>
+    public class BeklemeFormu : PcPOS.Loading.LoadingProgresBar
     {
         public static readonly List<string> Aciklamalar = new List<string>();
 
