@@ -35,4 +35,5 @@ start() {
 start data/sqlserver.log dotnet "$sql" --port 1433 --data "$root/data/sqlserver"
 start data/register.log dotnet "$register" --port 4444 --journal "$root/data/register.journal"
 
-cd data/work && mono "$root/$exe"
+# The program is written for Turkish number formats, so it runs under the Turkish culture.
+cd data/work && LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8 mono "$root/$exe"

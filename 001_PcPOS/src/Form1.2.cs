@@ -83,9 +83,8 @@ namespace PcPOS
                 // Convert.ToInt32 of a null int? gives 0, so a null fis_idi and 0 both mean a new
                 // receipt.
                 fis.fis_id = fis_idi != null ? Convert.ToInt32(fis_idi) : 0;
-                // FIS_INSERT may return 0. In that case the id passed in as fis_idi is kept. Stock
-                // lines use fis.fis_id, but the customer, cash and bank rows below use the raw
-                // fisId.
+                // FIS_INSERT may return 0. In that case the id passed in as fis_idi is kept, and
+                // every row below carries fis.fis_id.
                 int fisId = fisRepo.FIS_INSERT(fis);
 
                 if (fisId == 0)
@@ -181,7 +180,7 @@ namespace PcPOS
                         }
                         cari_hareket.carih_cari_id = cari.cari_id;
                         cari_hareket.carih_cari_kod = cari.cari_kod;
-                        cari_hareket.carih_fis_id = fisId;
+                        cari_hareket.carih_fis_id = fis.fis_id;
                         cari_hareket.carih_kaydi_yapan = Program.kullanici.AdSoyad;
                         cari_hareket.carih_kayit_zamani = DateTime.Now;
                         cari_hareket.carih_tip = (int)fis_hareket;
@@ -218,7 +217,7 @@ namespace PcPOS
                             kasa_Hareket.kasah_cikis = 0;
                             kasa_Hareket.kasah_giris = fis.fis_genel_toplam;
                         }
-                        kasa_Hareket.kasah_fis_id = fisId;
+                        kasa_Hareket.kasah_fis_id = fis.fis_id;
                         kasaHareketRepo.insert(kasa_Hareket);
                     }
 
@@ -250,7 +249,7 @@ namespace PcPOS
                             banka_hareket.bankah_giris = fis.fis_genel_toplam;
                         }
                         banka_hareket.bankah_kayit_zamani = DateTime.Now;
-                        banka_hareket.bankah_fis_id = fisId;
+                        banka_hareket.bankah_fis_id = fis.fis_id;
                         bankaHareketRepo.insert(banka_hareket);
 
                     }
@@ -390,14 +389,14 @@ namespace PcPOS
                 {
                     STOK_HAREKETLERI shareket = new STOK_HAREKETLERI();
                     shareket.stokh_kayit_zamani = DateTime.Now;
-                    // Only SATIS and IADE are told apart here. Every other type, MUSTERI_IADE
-                    // included, records stock as going out.
+                    // IADE and MUSTERI_IADE bring the quantity back in; every other type takes it
+                    // out. The customer, cash and bank branches below follow the same split.
                     if (fis_hareket == FIS_HAREKET_TIP_ENUM.SATIS)
                     {
                         shareket.stokh_cikan = item.miktar;
                         shareket.stokh_giren = 0;
                     }
-                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE)
+                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE || fis_hareket == FIS_HAREKET_TIP_ENUM.MUSTERI_IADE)
                     {
                         shareket.stokh_cikan = 0;
                         shareket.stokh_giren = item.miktar;
@@ -442,7 +441,7 @@ namespace PcPOS
                         cari_hareket.carih_alacak = 0;
                         cari_hareket.carih_borc = fis.fis_veresiye;
                     }
-                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE)
+                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE || fis_hareket == FIS_HAREKET_TIP_ENUM.MUSTERI_IADE)
                     {
                         cari_hareket.carih_alacak = fis.fis_veresiye;
                         cari_hareket.carih_borc = 0;
@@ -474,7 +473,7 @@ namespace PcPOS
                         kasa_Hareket.kasah_cikis = 0;
                         kasa_Hareket.kasah_giris = fis.fis_nakit;
                     }
-                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE)
+                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE || fis_hareket == FIS_HAREKET_TIP_ENUM.MUSTERI_IADE)
                     {
                         kasa_Hareket.kasah_cikis = fis.fis_nakit;
                         kasa_Hareket.kasah_giris = 0;
@@ -506,7 +505,7 @@ namespace PcPOS
                         banka_hareket.bankah_cikis = 0;
                         banka_hareket.bankah_giris = fis.fis_kredi;
                     }
-                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE)
+                    else if (fis_hareket == FIS_HAREKET_TIP_ENUM.IADE || fis_hareket == FIS_HAREKET_TIP_ENUM.MUSTERI_IADE)
                     {
                         banka_hareket.bankah_cikis = fis.fis_kredi;
                         banka_hareket.bankah_giris = 0;

@@ -322,7 +322,9 @@ namespace PcPOS
             SplashScreenManager.ShowForm(this, typeof(WaitFormKayitEdiliyor), true, true, DevExpress.XtraSplashScreen.SplashFormStartPosition.CenterScreen, new System.Drawing.Point(0, 0), DevExpress.XtraSplashScreen.ParentFormState.Disabled);
             // The type is set to BEKLET before FisKaydet so the receipt is stored as held.
             fis_hareket = PcPOSLibrary.Enum.FIS_HAREKET_TIP_ENUM.BEKLET;
-            this.FisKaydet(ds, "NAKİT", null,"RS");
+            // A recalled held receipt is saved again under its own id, and the next one starts new.
+            this.FisKaydet(ds, "NAKİT", null,"RS", fis_id);
+            fis_id = 0;
             SplashScreenManager.CloseForm();
         }
 

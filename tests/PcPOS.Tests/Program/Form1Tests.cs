@@ -8,6 +8,7 @@ using DevExpress.XtraSplashScreen;
 using PcPOS.Form;
 using PcPOSLibrary.Data;
 using PcPOSLibrary.Repository;
+using PcPOSLibrary.View;
 using Xunit;
 
 namespace PcPOS.Tests.Program
@@ -158,10 +159,9 @@ namespace PcPOS.Tests.Program
                 });
         }
 
-        [Fact]
-        public void BekletilenFisAraToplamlaOdeninceAyniFisKalir()
+        /// <summary>Holds a receipt of the stock, then recalls it from BEKLEYEN LİSTESİ.</summary>
+        BekleyenMusteriView BekletVeCagir(STOKLAR stok)
         {
-            var stok = DatabaseFixture.YeniStok(10m);
             ekran.Okut(stok.stok_barkod);
             ekran.Cagir("btnMusteriBeklet_Click");
             var bekleyen = fisRepo.BEKLEYEN_MUSTERI_LISTESI_VIEW().Single(b => b.aciklama == stok.stok_adi + ",\n");
@@ -171,6 +171,14 @@ namespace PcPOS.Tests.Program
                 f.btnTamam.PerformClick();
             });
             ekran.Cagir("btnBekleyenMusteriListesi_Click");
+            return bekleyen;
+        }
+
+        [Fact]
+        public void BekletilenFisAraToplamlaOdeninceAyniFisKalir()
+        {
+            var stok = DatabaseFixture.YeniStok(10m);
+            var bekleyen = BekletVeCagir(stok);
 
             Ui.Answer<FrmAraToplam>(f =>
             {
@@ -183,6 +191,20 @@ namespace PcPOS.Tests.Program
             var hareket = Tek<STOK_HAREKETLERI>("select * from STOK_HAREKETLERI where fis_id=@id", new { id = bekleyen.fis_id });
             Assert.Equal((10d, 1), (hareket.stokh_fiyat, hareket.stokh_sira_no));
             Assert.Equal(10m, Tek<KASA_HAREKETLERI>("select * from KASA_HAREKETLERI where kasah_fis_id=@id", new { id = bekleyen.fis_id }).kasah_giris);
+        }
+
+        [Fact]
+        public void CagrilanFisTekrarBekletilinceAyniFisKalirSonrakiSatisYeniFis()
+        {
+            var stok = DatabaseFixture.YeniStok(10m);
+            var bekleyen = BekletVeCagir(stok);
+            ekran.Cagir("btnMusteriBeklet_Click");
+            Assert.Equal(bekleyen.fis_id, fisRepo.BEKLEYEN_MUSTERI_LISTESI_VIEW().Single(b => b.aciklama == stok.stok_adi + ",\n").fis_id);
+
+            ekran.Okut(DatabaseFixture.YeniStok().stok_barkod);
+            ekran.Tikla("btnNakit");
+            Assert.NotEqual(bekleyen.fis_id, fisRepo.SON_FIS().fis_id);
+            Assert.Contains(fisRepo.BEKLEYEN_MUSTERI_LISTESI_VIEW(), b => b.fis_id == bekleyen.fis_id && b.aciklama == stok.stok_adi + ",\n");
         }
 
         [Fact]

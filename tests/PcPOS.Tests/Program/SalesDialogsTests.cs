@@ -109,6 +109,30 @@ namespace PcPOS.Tests.Program
         }
 
         [Fact]
+        public void MusteriIadeAraToplamlaStokGirerKasaVeBankadanCikar()
+        {
+            var stok = DatabaseFixture.YeniStok(15.5m);
+            Ui.Answer<FrmIslemler>(f => f.btnMusteriIade.PerformClick());
+            ekran.Cagir("btnIslemlerim_ItemClick");
+            ekran.Okut(stok.stok_barkod);
+
+            Ui.Answer<FrmAraToplam>(f =>
+            {
+                f.txtNakit.Text = "10";
+                f.txtKredi.Text = 5.5.ToString();
+                f.btnTamam.PerformClick();
+            });
+            ekran.Cagir("btnAraToplam_Click");
+
+            var hareket = Tek<STOK_HAREKETLERI>("select * from STOK_HAREKETLERI where stokh_stok_id=@id", new { id = stok.stok_id });
+            Assert.Equal((1d, 0d, (int)FIS_HAREKET_TIP_ENUM.MUSTERI_IADE), (hareket.stokh_giren, hareket.stokh_cikan, hareket.stokh_tip));
+            var kasa = Tek<KASA_HAREKETLERI>("select * from KASA_HAREKETLERI where kasah_fis_id=@id", new { id = hareket.fis_id });
+            Assert.Equal((0m, 10m), (kasa.kasah_giris, kasa.kasah_cikis));
+            var banka = Tek<BANKA_HAREKETLERI>("select * from BANKA_HAREKETLERI where bankah_fis_id=@id", new { id = hareket.fis_id });
+            Assert.Equal((0m, 5.5m), (banka.bankah_giris, banka.bankah_cikis));
+        }
+
+        [Fact]
         public void IslemSecilmedenKapanincaSatisTipiKorunur()
         {
             Ui.Answer<FrmIslemler>(f => f.btnMusteriIade.PerformClick());
@@ -154,6 +178,10 @@ namespace PcPOS.Tests.Program
             Assert.Equal(fis.fis_id, ekran.Form.fis_id);
             var satir = Assert.Single(ekran.Satirlar);
             Assert.Equal((stok.stok_barkod, 2d, 10d), (satir.barkod, satir.miktar, satir.fiyat));
+
+            ekran.Okut(DatabaseFixture.YeniStok(5m).stok_barkod);
+            ekran.Tikla("btnNakit");
+            Assert.Equal(25m, Tek<KASA_HAREKETLERI>("select * from KASA_HAREKETLERI where kasah_fis_id=@id", new { id = fis.fis_id }).kasah_giris);
         }
 
         [Fact]
