@@ -170,6 +170,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly List<object> rows = new List<object>();
         readonly Dictionary<TextBox, TextEdit> editors = new Dictionary<TextBox, TextEdit>();
         readonly Dictionary<string, string> filters = new Dictionary<string, string>();
+        readonly HashSet<IBindingList> lookUpSources = new HashSet<IBindingList>();
         IList list;
         bool filling, quiet;
         int updating, dirtyRow = -1;
@@ -258,6 +259,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (lookUp != null) dc.DefaultCellStyle.NullValue = lookUp.NullText;
                 g.Columns.Add(dc);
                 Fill(dc as DataGridViewComboBoxColumn);
+                // A look-up follows later changes of its data source, as the real one does.
+                if (lookUp?.DataSource is IBindingList bound && lookUpSources.Add(bound)) bound.ListChanged += (s, e) => Rebuild();
             }
             var filter = GridControl.Filter;
             foreach (Control t in filter.Controls) filters[(string)t.Tag] = t.Text;
@@ -445,7 +448,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void RestoreLayoutFromXml(string xmlFile)
         {
-            foreach (var x in XElement.Load(xmlFile).Elements("Column"))
+            XElement layout;
+            using (var s = System.IO.File.OpenRead(xmlFile)) layout = XElement.Load(s);
+            foreach (var x in layout.Elements("Column"))
             {
                 var c = Columns.FirstOrDefault(k => k.FieldName == (string)x.Attribute("FieldName"));
                 if (c == null) continue;
