@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using PcPOS.Helpers;
 
@@ -33,7 +34,8 @@ namespace PcPOS.Form
             if (modal)
                 frm.ShowDialog(this);
             else
-                frm.Show();
+                // Owned by the sales screen, so it comes up and stays in front of it.
+                frm.Show(Application.OpenForms.OfType<Form1>().FirstOrDefault());
         }
 
         private void btnUrunler_Click(object sender, EventArgs e)

@@ -543,7 +543,7 @@ namespace PcPOS.Form
             // 
             // cmbKategori
             // 
-            cmbKategori.DisplayMember = "kategori_adi";
+            cmbKategori.DisplayMember = "kategori_path";
             cmbKategori.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbKategori.FormattingEnabled = true;
             cmbKategori.Location = new Point(142, 405);

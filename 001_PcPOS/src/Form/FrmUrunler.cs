@@ -28,7 +28,7 @@ namespace PcPOS.Form
 
         private void FrmUrunler_Load(object sender, EventArgs e)
         {
-            cmbKategori.DataSource = new KategoriRepository().getList();
+            cmbKategori.DataSource = new KategoriRepository().getViewList();
             cmbDepartman.DataSource = new DepartmanlarRepository().list();
             LoadData();
             Yeni();
@@ -178,7 +178,7 @@ namespace PcPOS.Form
             HelperRepository.ButtonClick();
             FrmKategoriListesi frm = new FrmKategoriListesi();
             frm.ShowDialog(this);
-            cmbKategori.DataSource = new KategoriRepository().getList();
+            cmbKategori.DataSource = new KategoriRepository().getViewList();
             cmbKategori.SelectedValue = stok.stok_kategori_id;
         }
 

@@ -259,6 +259,34 @@ namespace PcPOS.Tests.Program
         }
 
         [Fact]
+        public void UrunKartindaAltKategoriYoluylaSecilir()
+        {
+            var kod = DatabaseFixture.Kod("UK");
+            var repo = new KategoriRepository();
+            repo.insert(new KATEGORILER { kategori_adi = "UST " + kod });
+            var ust = repo.getList().Single(k => k.kategori_adi == "UST " + kod);
+            repo.insert(new KATEGORILER { kategori_adi = "ALT " + kod, kategori_parent_id = ust.kategori_id });
+            var frm = Ac(() => new FrmUrunler());
+            try
+            {
+                Tamam(new List<string>());
+                Ui.Run(() =>
+                {
+                    frm.btnEkle.PerformClick();
+                    frm.txtStokKod.Text = kod;
+                    frm.txtStokAdi.Text = "ÜRÜN " + kod;
+                    frm.txtStokBarkod.Text = "B" + kod;
+                    frm.numSatisFiyat.Value = 5m;
+                    frm.cmbKategori.SelectedItem = ((IEnumerable)frm.cmbKategori.DataSource).Cast<KategoriView>().Single(k => k.kategori_path == "UST " + kod + " > ALT " + kod);
+                    frm.btnKaydet.PerformClick();
+                });
+                var alt = repo.getList(ust.kategori_id).Single();
+                Assert.Equal(alt.kategori_id, DataContext.connection.Query<STOKLAR>("select * from STOKLAR where stok_kod=@kod", new { kod }).Single().stok_kategori_id);
+            }
+            finally { Kapat(frm); }
+        }
+
+        [Fact]
         public void SistemAyarlariKaydedilirVeSonrakiAcilistaOkunur()
         {
             var databaseRepo = new DatabaseOperations();
