@@ -25,17 +25,22 @@ namespace PcPOS.Form
         {
             HelperRepository.ButtonClick();
             T frm = (T)Application.OpenForms[typeof(T).Name];
+            if (!modal)
+            {
+                // The menu is modal and would take back the window's activation and keys: it closes
+                // first, and the sales screen then shows the window, owned by it, so it stays in front.
+                Form1 satis = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+                Close();
+                satis.BeginInvoke(new Action(() => { if (frm != null) frm.Activate(); else new T().Show(satis); }));
+                return;
+            }
             if (frm != null)
             {
                 frm.Activate();
                 return;
             }
             frm = new T();
-            if (modal)
-                frm.ShowDialog(this);
-            else
-                // Owned by the sales screen, so it comes up and stays in front of it.
-                frm.Show(Application.OpenForms.OfType<Form1>().FirstOrDefault());
+            frm.ShowDialog(this);
         }
 
         private void btnUrunler_Click(object sender, EventArgs e)
