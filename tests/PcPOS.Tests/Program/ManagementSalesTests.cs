@@ -165,5 +165,48 @@ namespace PcPOS.Tests.Program
                     Assert.StartsWith("Z RAPORU", satirlar[satirlar.Length - 1]);
                 });
         }
+
+        /// <summary>Clicks the menu button; a window that is not modal closes the menu and comes up after it.</summary>
+        static FrmMenu Acar<T>(FrmMenu menu, Func<FrmMenu, SimpleButton> buton) where T : System.Windows.Forms.Form
+        {
+            T acilan = null;
+            Ui.Answer<T>(f => { acilan = f; f.Close(); });
+            Ui.Run(() => buton(menu).PerformClick());
+            Ui.Run(() =>
+            {
+                acilan = acilan ?? Application.OpenForms.OfType<T>().FirstOrDefault();
+                acilan?.Close();
+            });
+            Assert.True(acilan != null, typeof(T).Name);
+            return Ui.Run(() => menu.Visible) ? menu : Ac(() => new FrmMenu());
+        }
+
+        [Fact]
+        public void MenuHerEkraniAcar()
+        {
+            var eski = PcPOS.Program.parametreler;
+            var satis = new SalesScreen(db);
+            PcPOS.Program.parametreler = new SISTEM_AYARLARI { yazar_kasa = "devre_disi" };
+            var menu = Ac(() => new FrmMenu());
+            try
+            {
+                Assert.False(Ui.Run(() => menu.btnZRaporu.Visible || menu.btnXRaporu.Visible));
+                menu = Acar<FrmUrunler>(menu, m => m.btnUrunler);
+                menu = Acar<FrmCariler>(menu, m => m.btnCariler);
+                menu = Acar<FrmKategoriListesi>(menu, m => m.btnKategoriler);
+                menu = Acar<FrmPlular>(menu, m => m.btnPlular);
+                menu = Acar<FrmKasaKartlari>(menu, m => m.btnKasalar);
+                menu = Acar<FrmBankaKartlari>(menu, m => m.btnBankalar);
+                menu = Acar<FrmDizaynlar>(menu, m => m.btnDizaynlar);
+                menu = Acar<FrmAyarlar>(menu, m => m.btnAyarlar);
+                menu = Acar<FrmSistemAyarlari>(menu, m => m.btnSistemAyarlari);
+            }
+            finally
+            {
+                Kapat(menu);
+                satis.Dispose();
+                PcPOS.Program.parametreler = eski;
+            }
+        }
     }
 }
