@@ -299,10 +299,10 @@ namespace PcPOS
                                 {
                                     huginRepo.Odeme(0, fis.fis_genel_toplam);
                                 }
-                                else
+                                else if (odeme_tipi == "KREDİ KARTI")
                                 {
-                                    // Every type other than NAKİT, VERESİYE included, is sent
-                                    // through the three-argument Odeme call.
+                                    // A card sale is sent as a card payment. As in the split
+                                    // payment, an on-account (VERESİYE) total is not sent as one.
                                     huginRepo.Odeme(1, 1, fis.fis_genel_toplam);
                                 }
                                
@@ -798,9 +798,8 @@ namespace PcPOS
         {
             HelperRepository.ButtonClick();
             var hareket = bndFisListesi.DataSource as List<FisHareketView>;
-            // Unlike the other buttons, an empty list is not rejected. An empty list saves a
-            // receipt with zero totals.
-            if (hareket == null) return;
+            // As with the other buttons, an empty list saves nothing.
+            if (hareket == null || hareket.Count == 0) return;
 
 
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitFormKayitEdiliyor), true, true, DevExpress.XtraSplashScreen.SplashFormStartPosition.CenterScreen, new Point(0, 0), DevExpress.XtraSplashScreen.ParentFormState.Locked);

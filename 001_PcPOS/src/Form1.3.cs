@@ -207,6 +207,14 @@ namespace PcPOS
 
         private void btnFisListesi_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // A receipt is loaded only onto an empty screen, so its lines are not mixed with the
+            // current sale's.
+            if (_fisHareket.Count > 0)
+            {
+                FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
+                f.ShowDialog(this);
+                return;
+            }
             FrmFisListesi frm = (FrmFisListesi)Application.OpenForms["FrmFisListesi"];
             if (frm == null)
             {
@@ -223,7 +231,7 @@ namespace PcPOS
 
                 var lists = fisRepo.STOK_HAREKETLERI(this.fis_id);
 
-                // Lines are appended to the current list, which is not cleared first.
+                // Lines are added to the current list, which is empty here.
                 foreach (var item in lists)
                 {
                     _fisHareket.Add(new FisHareketView()
@@ -240,7 +248,7 @@ namespace PcPOS
                     });
                 }
 
-                // The same list instance is rebound and refreshed so the grid shows the appended
+                // The same list instance is rebound and refreshed so the grid shows the added
                 // rows.
                 bndFisListesi.DataSource = _fisHareket;
                 this.gridView1.RefreshData();
@@ -339,6 +347,14 @@ namespace PcPOS
 
         private void btnBekleyenMusteriListesi_Click(object sender, EventArgs e)
         {
+            // A receipt is loaded only onto an empty screen, so its lines are not mixed with the
+            // current sale's.
+            if (_fisHareket.Count > 0)
+            {
+                FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
+                f.ShowDialog(this);
+                return;
+            }
             FrmBekleyenMusteriListesi frm = (FrmBekleyenMusteriListesi)Application.OpenForms["FrmBekleyenMusteriListesi"];
             if (frm == null)
             {

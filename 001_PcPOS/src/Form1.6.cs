@@ -63,6 +63,14 @@ namespace PcPOS
 
         private void btnSonFisCagir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // A receipt is loaded only onto an empty screen, so its lines are not mixed with the
+            // current sale's.
+            if (_fisHareket.Count > 0)
+            {
+                FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
+                f.ShowDialog(this);
+                return;
+            }
             var son = fisRepo.SON_FIS();
             if (son == null)
             {
@@ -76,7 +84,7 @@ namespace PcPOS
                 fis_id = son.fis_id;
                 var hareketListesi = fisRepo.STOK_HAREKETLERI(fis_id);
 
-                // Rows are added to _fisHareket, which is not cleared here.
+                // Rows are added to _fisHareket, which is empty here.
                 foreach (var item in hareketListesi)
                 {
                     _fisHareket.Add(new FisHareketView

@@ -400,13 +400,12 @@ namespace PcPOS
         }
 
         /// <summary>
-        /// setTime runs on a thread-pool task, not the UI thread. The constructor turns off
-        /// cross-thread call checks before this can run.
+        /// setTime runs as a task on the UI thread's scheduler, because it sets a control.
         /// </summary>
         private void tmSaat_Tick(object sender, EventArgs e)
         {
             Task task = new Task(setTime);
-            task.Start();
+            task.Start(TaskScheduler.FromCurrentSynchronizationContext());
         }
 
         private void setTime()
@@ -544,7 +543,11 @@ namespace PcPOS
                         Toplam();
                         return;
                     }
-
+                    // A barcode with no line on the receipt cancels nothing and adds nothing.
+                    btnUrunIptal.Text = "ÜRÜN İPTAL";
+                    iptal = false;
+                    txtBarkod.Text = "";
+                    return;
                 }
                 FisHareketView fisHar = new FisHareketView();
                 fisHar.stok_adi = stok.stok_adi;

@@ -92,6 +92,7 @@ namespace PcPOS.Form
 
             FrmSilDialog silDialog = new FrmSilDialog();
             DialogResult result = silDialog.ShowDialog();
+            silDialog.Dispose();
 
             // Only Cancel aborts. Any other dialog result deletes the row.
             if (result == DialogResult.Cancel) { }
@@ -197,6 +198,7 @@ namespace PcPOS.Form
 
             FrmSilDialog silDialog = new FrmSilDialog();
             DialogResult result = silDialog.ShowDialog();
+            silDialog.Dispose();
 
             if (result == DialogResult.Cancel) { }
             else

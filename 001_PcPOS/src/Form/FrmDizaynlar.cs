@@ -113,7 +113,9 @@ namespace PcPOS.Form
                 report.SaveLayout(template);
             }
 
-            // This replaces the blank report created above with the report loaded from the file.
+            // This releases the blank report created above and replaces it with the report loaded
+            // from the file.
+            report.Dispose();
             report = DevExpress.XtraReports.UI.XtraReport.FromFile(template, true);
             report.DisplayName = template;
             report.Name = template;

@@ -52,6 +52,7 @@ namespace PcPOS.Repository
             Socket.ReceiveTimeout = 4500;
 
             Socket.Connect(serverAddress);
+            Socket.Close();
         }
         static string fiscalId = "FT40098922";
 
@@ -59,6 +60,7 @@ namespace PcPOS.Repository
         {
 
             conn = new TCPConnection($"192.168.1.254", 4444);
+            conn.Open();
             DeviceInfo info = new DeviceInfo();
 
             info.Brand = "APOS";
@@ -148,7 +150,8 @@ namespace PcPOS.Repository
 
         /// <summary>
         /// Acts as a toggle: with no connection it opens one and pairs, otherwise it closes and
-        /// clears it. Both branches report success.
+        /// clears it. Both branches report success; a failure to open or pair is reported with its
+        /// message.
         /// </summary>
         public ProcResponse Connec()
         {
@@ -270,9 +273,10 @@ namespace PcPOS.Repository
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                     // The receipt, payment and report methods call through this static bridge, so
-                    // this pairing must have run first.
+                    // this pairing must have run first. A failed pairing throws to Connec above.
                     CPResponse.Bridge = this;
                     bridge = this;
                 }
@@ -294,7 +298,8 @@ namespace PcPOS.Repository
 
         public void CreateUrunlerFis(List<FisHareketView> fis)
         {
-            // Maps item.kdv 0, 1, 10 and 20 to departments 1, 2, 3 and 4.
+            // Maps item.kdv 0, 1, 10 and 20 to departments 1, 2, 3 and 4, and any other rate to
+            // department 1, whatever the item before it.
             var kdv = 1;
             foreach (var item in fis)
             {
@@ -304,6 +309,7 @@ namespace PcPOS.Repository
                     case 1: kdv = 2; break;
                     case 10: kdv = 3; break;
                     case 20: kdv = 4; break;
+                    default: kdv = 1; break;
                 }
                 var x = new CPResponse(bridge.Printer.PrintDepartment(kdv, Convert.ToDecimal(item.miktar), Convert.ToDecimal(item.genel_toplam), item.stok_adi, (int)-1));
                 kdv++;

@@ -198,6 +198,10 @@ namespace PcPOS.Tests.Program
         {
             var stok = DatabaseFixture.YeniStok(10m);
             var bekleyen = BekletVeCagir(stok);
+            // A second recall onto the recalled lines is refused, so they are not doubled.
+            Ui.Answer<FrmDialogMessage>(f => f.btnTamam.PerformClick());
+            ekran.Cagir("btnBekleyenMusteriListesi_Click");
+            Assert.Single(ekran.Satirlar);
             ekran.Cagir("btnMusteriBeklet_Click");
             Assert.Equal(bekleyen.fis_id, fisRepo.BEKLEYEN_MUSTERI_LISTESI_VIEW().Single(b => b.aciklama == stok.stok_adi + ",\n").fis_id);
 
@@ -215,6 +219,8 @@ namespace PcPOS.Tests.Program
             ekran.Tikla("btnNakit");
             var fis = fisRepo.SON_FIS();
 
+            ekran.Cagir("btnSonFisCagir_ItemClick");
+            Ui.Answer<FrmDialogMessage>(f => f.btnTamam.PerformClick());
             ekran.Cagir("btnSonFisCagir_ItemClick");
 
             Assert.Equal(fis.fis_id, ekran.Form.fis_id);
@@ -280,6 +286,12 @@ namespace PcPOS.Tests.Program
             var satir = Assert.Single(ekran.Satirlar);
             Assert.Equal((b.stok_id, 1), (satir.stok_id, satir.sira_no));
             Assert.Equal(("ÜRÜN İPTAL", Tl(7)), (Yazi("btnUrunIptal"), Yazi("lblGenelToplam")));
+
+            // A barcode with no line on the receipt is neither cancelled nor sold.
+            ekran.Tikla("btnUrunIptal");
+            ekran.Okut(a.stok_barkod);
+            Assert.Single(ekran.Satirlar);
+            Assert.Equal("ÜRÜN İPTAL", Yazi("btnUrunIptal"));
         }
 
         [Fact]

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Dapper;
 using PcPOS.Form;
@@ -43,6 +45,10 @@ namespace PcPOS.Tests.Program
         {
             var a = DatabaseFixture.YeniStok(10m);
             var b = DatabaseFixture.YeniStok(7.5m);
+            var c = DatabaseFixture.YeniStok(5m);
+            c.stok_satis_kdv = 8;
+            new StokRepository().update(c);
+            var cari = SalesDialogsTests.YeniCari();
             using (var kasa = HuginRegisterStandIn.Start())
             {
                 Kasada(kasa.Port, ekran =>
@@ -52,9 +58,20 @@ namespace PcPOS.Tests.Program
                     ekran.Tikla("btnNakit");
                     ekran.Okut(b.stok_barkod);
                     ekran.Tikla("btnKredi");
+                    ekran.Okut(b.stok_barkod);
+                    ekran.Okut(c.stok_barkod);
+                    Ui.Answer<FrmCariSelect>(f =>
+                    {
+                        SalesScreen.Sec(f.gridView1, "cari_id", cari.cari_id);
+                        f.btnTamam.PerformClick();
+                    });
+                    ekran.Cagir("btnVeresiye_Click");
                 });
+                // A rate with no department of its own goes to department 1 whatever came before it,
+                // and an on-account sale is closed with no payment.
                 Assert.Equal($"FIS\t1\nSATIR\t{a.stok_adi}\t2\t20.00\t4\nSATIR\t{b.stok_adi}\t1\t7.50\t4\nODEME\t0\t27.50\nKAPAT\t1\t27.50\n" +
-                    $"FIS\t2\nSATIR\t{b.stok_adi}\t1\t7.50\t4\nODEME\t1\t7.50\nKAPAT\t2\t7.50\n", kasa.Journal);
+                    $"FIS\t2\nSATIR\t{b.stok_adi}\t1\t7.50\t4\nODEME\t1\t7.50\nKAPAT\t2\t7.50\n" +
+                    $"FIS\t3\nSATIR\t{b.stok_adi}\t1\t7.50\t4\nSATIR\t{c.stok_adi}\t1\t5.00\t1\nKAPAT\t3\t12.50\n", kasa.Journal);
             }
         }
 
@@ -118,6 +135,21 @@ namespace PcPOS.Tests.Program
             var fis = SonFis();
             Assert.Equal(10m, fis.fis_nakit);
             Assert.Equal(stok.stok_id, DataContext.connection.Query<int>("select stokh_stok_id from STOK_HAREKETLERI where fis_id=@id", new { id = fis.fis_id }).Single());
+
+            // A register that refuses pairing, at a fresh start, is reported too.
+            typeof(PcPOS.Repository.HuginRepository).GetField("isMatchedBefore", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            var reddeden = new TcpListener(IPAddress.Loopback, 0);
+            reddeden.Start();
+            reddeden.AcceptTcpClientAsync().ContinueWith(t =>
+            {
+                var akis = t.Result.GetStream();
+                new StreamReader(akis).ReadLine();
+                new StreamWriter(akis) { AutoFlush = true }.Write("1\n");
+            });
+            Cevapla();
+            Kasada(((IPEndPoint)reddeden.LocalEndpoint).Port, ekran => { });
+            reddeden.Stop();
+            Assert.Equal("EŞLEME YAPILAMADI", mesajlar.Last());
         }
     }
 }

@@ -24,7 +24,7 @@ namespace PcPOS.Tests.Program
 
         static T Tek<T>(string sql, object p) => DataContext.connection.Query<T>(sql, p).Single();
 
-        static CARILER YeniCari()
+        internal static CARILER YeniCari()
         {
             var repo = new CariRepository();
             var kod = DatabaseFixture.Kod("SC");
@@ -168,11 +168,17 @@ namespace PcPOS.Tests.Program
             fis.fis_id = fisRepo.FIS_INSERT(fis);
             fisRepo.STOK_HAREKET_INSERT(new STOK_HAREKETLERI { fis_id = fis.fis_id, stokh_stok_id = stok.stok_id, stokh_barkod = stok.stok_barkod, stokh_stok_adi = stok.stok_adi, stokh_sira_no = 1, stokh_miktar = 2, stokh_fiyat = 10, stokh_cikan = 2, stokh_tip = 1, stokh_kayit_zamani = DateTime.Now });
 
+            // With a sale on the screen the list does not open; after YENİ FİŞ it does.
+            ekran.Okut(DatabaseFixture.YeniStok().stok_barkod);
+            Ui.Answer<FrmDialogMessage>(f => f.btnTamam.PerformClick());
             Ui.Answer<FrmFisListesi>(f =>
             {
                 SalesScreen.Sec(f.gridView1, "fis_id", fis.fis_id);
                 f.btnTamam.PerformClick();
             });
+            ekran.Cagir("btnFisListesi_ItemClick");
+            Assert.Equal(0, ekran.Form.fis_id);
+            ekran.Tikla("btnYeniFis");
             ekran.Cagir("btnFisListesi_ItemClick");
 
             Assert.Equal(fis.fis_id, ekran.Form.fis_id);
