@@ -178,7 +178,7 @@ END")]
             "arkod_kayit_zamani\r\n\t\t\t\tWHERE barkod_id=@barkod_id\r\n\r\n\r\n\t\tend\r\n\tend\r\n\telse begin\r\n\r\n" +
             "\t\tUPDATE [dbo].[BARKODLAR]\r\n\t\t  SET [barkod_kaydi_yapan] = @barkod_kaydi_yapan\r\n\t\t     ," +
             "[barkod_no] = @barkod_no\r\n\t\t     ,[stok_id] = @stok_id\r\n\t\t     ,[barkod_kayit_zamani] " +
-            "= @barkod_kayit_zamani\r\n\t\tWHERE barkod_id=@barkod_id\r\n\r\n\tend\r\nEND")]
+            "= @barkod_kayit_zamani\r\n\t\tWHERE barkod_id=@barkod_id and barkod_no=@barkod_no\r\n\r\n\tend\r\nEND")]
         public string BARKODLAR_INSERT {
             get {
                 return ((string)(this["BARKODLAR_INSERT"]));

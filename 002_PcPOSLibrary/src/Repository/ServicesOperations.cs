@@ -445,10 +445,10 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    // The rewrite is case-sensitive and matches only these three spellings. A
+                    // The rewrite is case-sensitive and matches only these spellings. A
                     // script that starts with any other spelling is re-run unchanged in this pass,
                     // and it fails because the procedure already exists.
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -482,7 +482,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -516,7 +516,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -550,7 +550,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -584,7 +584,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -618,7 +618,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -652,7 +652,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -686,7 +686,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -720,7 +720,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -754,7 +754,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }
@@ -788,7 +788,7 @@ namespace PcPOSLibrary.Repository
                 {
                     SettingsProperty item = (SettingsProperty)fieldlist.Current;
                     sql = item.DefaultValue.ToString();
-                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
+                    sql = sql.Replace("CREATE PROCEDURE", "ALTER PROCEDURE").Replace("create PROCEDURE", "ALTER PROCEDURE").Replace("create PROC ", "ALTER PROCEDURE ").Replace("create procedure", "ALTER PROCEDURE").Replace("create proc", "ALTER PROCEDURE");
                     DataContext.connection.Execute(sql);
                 }
                 catch (Exception ex) { }

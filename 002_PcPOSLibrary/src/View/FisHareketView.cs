@@ -38,28 +38,28 @@ namespace PcPOSLibrary.View
         }
 
         /// <summary>
-        /// kdv holds the rate as a whole percent. Only 1, 10 and 20 produce tax here, each taken on
-        /// the discounted total.
+        /// kdv holds the rate as a whole percent. Only 1, 10 and 20 produce tax here, each taken out
+        /// of the discounted total, which includes it.
         /// </summary>
         public double kdv1_toplam
         {
             get
             {
                 if (kdv == 1)
-                    return genel_yekun * 0.01;
+                    return genel_yekun * 1 / 101;
                 return 0;
             }
         }
 
         /// <summary>
-        /// e.g. kdv 10 on a genel_yekun of 6.75 gives 0.675.
+        /// e.g. kdv 10 on a genel_yekun of 6.75 gives 6.75 * 10 / 110 = 0.6136...
         /// </summary>
         public double kdv2_toplam
         {
             get
             {
                 if (kdv == 10)
-                    return genel_yekun * 0.10;
+                    return genel_yekun * 10 / 110;
                 return 0;
             }
         }
@@ -69,7 +69,7 @@ namespace PcPOSLibrary.View
             get
             {
                 if (kdv == 20)
-                    return genel_yekun * 0.20;
+                    return genel_yekun * 20 / 120;
                 return 0;
             }
         }
@@ -111,8 +111,8 @@ namespace PcPOSLibrary.View
         {
             get
             {
-                // The tax is subtracted from the discounted total, e.g. 6.75 - 0.675 = 6.075 at
-                // kdv 10.
+                // The tax is subtracted from the discounted total, e.g. 6.75 - 0.6136... = 6.1363...
+                // at kdv 10.
                 if (kdv == 1)
                     return genel_yekun - kdv1_toplam;
                 return 0;

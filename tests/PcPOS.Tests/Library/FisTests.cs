@@ -3,6 +3,7 @@ using System.Linq;
 using PcPOSLibrary.Data;
 using PcPOSLibrary.Enum;
 using PcPOSLibrary.Repository;
+using PcPOSLibrary.View;
 using Xunit;
 
 namespace PcPOS.Tests.Library
@@ -53,6 +54,17 @@ namespace PcPOS.Tests.Library
             Assert.Equal(0, repo.STOK_HAREKETLERI_FIS_ID(fis.fis_id));
             repo.FIS_REMOVE(fis.fis_id);
             Assert.DoesNotContain(repo.FIS_LISTESI(DateTime.Today, DateTime.Today), f => f.fis_id == fis.fis_id);
+        }
+
+        [Theory]
+        [InlineData(1, 101)]
+        [InlineData(10, 110)]
+        [InlineData(20, 120)]
+        public void SatirKdvsiKdvDahilTutardanAyrilir(int kdv, double fiyat)
+        {
+            var satir = new FisHareketView { fiyat = fiyat, miktar = 1, kdv = kdv };
+            Assert.Equal(kdv, satir.kdv_genel_toplam, 9);
+            Assert.Equal(100, satir.kdv1_yekun + satir.kdv2_yekun + satir.kdv3_yekun, 9);
         }
 
         [Fact]

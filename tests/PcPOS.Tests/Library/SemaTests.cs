@@ -1,5 +1,7 @@
 using System.Linq;
+using System;
 using Dapper;
+using DevExpress.XtraSplashScreen;
 using PcPOSLibrary.Data;
 using PcPOSLibrary.Repository;
 using Xunit;
@@ -53,6 +55,18 @@ namespace PcPOS.Tests.Library
             var tipler = DataContext.connection.Query<(int id, string ad)>("select stokh_tip_id, stokh_tip_ad from STOK_HAREKET_TIP").ToList();
             Assert.Equal(Enumerable.Range(0, 10), tipler.Select(t => t.id).OrderBy(i => i));
             Assert.Contains((9, "MÜŞTERİ İADE"), tipler);
+        }
+
+        [Fact]
+        public void GuncellemeFisListesiProsedurunuYeniler()
+        {
+            var fis = new FisRepository();
+            var fis_id = fis.FIS_INSERT(new FISLER { fis_tip = 1, fis_grup = "TEST", fis_kayit_zamani = DateTime.Now, fis_kaydi_yapan = "TEST" });
+            DataContext.connection.Execute("ALTER PROCEDURE FIS_LISTESI @bas_tarih datetime, @bit_tarih datetime as SELECT * FROM _VIEW_FIS_LISTESI where 1=0");
+            SplashScreenManager.ShowForm(null, typeof(BeklemeFormu), true, true);
+            try { new ServicesOperations(db.Servis).UpdateDatabaseModel(); }
+            finally { SplashScreenManager.CloseForm(); }
+            Assert.Contains(fis.FIS_LISTESI(DateTime.Today, DateTime.Today), f => f.fis_id == fis_id);
         }
 
         [Fact]

@@ -137,6 +137,13 @@ namespace PcPOS.Tests.Library
             Assert.Equal(barkod.barkod_no, barkodRepo.get(barkod.barkod_id).barkod_no);
             Assert.Empty(barkodRepo.get(no));
 
+            barkodRepo.insert(new BARKODLAR { stok_id = stok.stok_id, barkod_no = no, barkod_kayit_zamani = DateTime.Now });
+            var diger = barkodRepo.get(no).Single();
+            diger.barkod_no = barkod.barkod_no;
+            barkodRepo.update(diger);
+            Assert.Equal(no, barkodRepo.get(diger.barkod_id).barkod_no);
+            barkodRepo.delete(diger.barkod_id);
+
             barkodRepo.delete(barkod.barkod_id);
             Assert.Empty(barkodRepo.getList(stok.stok_id));
         }
