@@ -627,7 +627,7 @@ END")]
             "i\r\n           ,@fis_veresiye\r\n           ,@fis_odendi\r\n           ,@fis_kayit_zamani\r\n " +
             "          ,@fis_kaydi_yapan)\r\n\r\n\t\tselect @@IDENTITY\r\n\tend\r\n\telse begin\r\n\t\tUPDATE [dbo" +
             "].[FISLER]\r\n\t     SET [fis_cari_id] = @fis_cari_id\r\n\t\t    ,[fis_depo_id] = @fis_depo_id" +
-            "\r\n\t        ,[fis_tip] = @fis_tip\r\n\t        ,[fis_kdv1_toplam] = @fis_kdv1_toplam\r\n\t   " +
+            "\r\n\t        ,[fis_tip] = @fis_tip\r\n\t        ,[fis_grup] = @fis_grup\r\n\t        ,[fis_kdv1_toplam] = @fis_kdv1_toplam\r\n\t   " +
             "     ,[fis_kdv2_toplam] = @fis_kdv2_toplam\r\n\t        ,[fis_kdv3_toplam] = @fis_kdv3_topla" +
             "m\r\n\t        ,[fis_kdv4_toplam] = @fis_kdv4_toplam\r\n\t        ,[fis_kdv5_toplam] = @fis_kd" +
             "v5_toplam\r\n\t        ,[fis_yekun1_toplam] = @fis_yekun1_toplam\r\n\t        ,[fis_yekun2_to" +
@@ -723,7 +723,7 @@ BEGIN
 
 insert into #STOK_HAREKETLERI
 select 
-       row_number() over (order by (select NULL)) as id
+       row_number() over (order by stokh_kayit_zamani) as id
       ,[stokh_id]
       ,[fis_id]
       ,[stokh_stok_id]
@@ -754,7 +754,7 @@ set @onceki_bakiye=0
 declare @stokh_giren [decimal](18, 2)
 declare @stokh_cikan [decimal](18, 2)
 declare cursor_hareket cursor for 
-select sira_no,stokh_giren,stokh_cikan from #STOK_HAREKETLERI
+select sira_no,stokh_giren,stokh_cikan from #STOK_HAREKETLERI order by sira_no
 open cursor_hareket
 fetch next from cursor_hareket into  @sira_no,@stokh_giren,@stokh_cikan
 while @@FETCH_STATUS = 0
@@ -778,7 +778,7 @@ deallocate cursor_hareket
 
 
 select h.*,t.stokh_tip_ad from #STOK_HAREKETLERI as h 
-join STOK_HAREKET_TIP as t on h.stokh_tip=t.stokh_tip_id
+join STOK_HAREKET_TIP as t on h.stokh_tip=t.stokh_tip_id order by h.sira_no
 drop table #STOK_HAREKETLERI
 END")]
         public string STOK_HAREKET_GET_LIST {

@@ -278,7 +278,7 @@ INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (26
 INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (27, 31, N'Fransa')
 INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (28, 32, N'Fransa')
 INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (29, 33, N'Fransa')
-INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (30, 33, N'Fransa')
+INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (30, 34, N'Fransa')
 INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (31, 35, N'Fransa')
 INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (32, 36, N'Fransa')
 INSERT [dbo].[ULKE_BARKOD_NUMARALARI] ([id], [barkod_no], [ulke_adi]) VALUES (33, 37, N'Fransa')

@@ -21,8 +21,9 @@ namespace PcPOSLibrary.View
         public static List<ComPort> GetSerialPorts()
         {
             using (var searcher = new ManagementObjectSearcher("SELECT * FROM WIN32_SerialPort"))
+            using (var results = searcher.Get())
             {
-                var ports = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                var ports = results.Cast<ManagementBaseObject>().ToList();
                 return ports.Select(p =>
                 {
                     var c = new ComPort();
@@ -31,6 +32,7 @@ namespace PcPOSLibrary.View
                     // string before vid is overwritten.
                     c.vid = p.GetPropertyValue("PNPDeviceID").ToString();
                     c.description = p.GetPropertyValue("Caption").ToString();
+                    p.Dispose();
                     
                     var mvid = Regex.Match(c.vid, vidPattern, RegexOptions.IgnoreCase);
                     var mpid = Regex.Match(c.vid, pidPattern, RegexOptions.IgnoreCase);
