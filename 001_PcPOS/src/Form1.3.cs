@@ -205,16 +205,22 @@ namespace PcPOS
             }
         }
 
+        /// <summary>
+        /// With lines on the screen, asks for the receipt to be completed and returns true. A
+        /// receipt is loaded only onto an empty screen, so its lines are not mixed with the
+        /// current sale's.
+        /// </summary>
+        bool FisTamamlanmadi()
+        {
+            if (_fisHareket.Count == 0) return false;
+            FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
+            f.ShowDialog(this);
+            return true;
+        }
+
         private void btnFisListesi_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // A receipt is loaded only onto an empty screen, so its lines are not mixed with the
-            // current sale's.
-            if (_fisHareket.Count > 0)
-            {
-                FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
-                f.ShowDialog(this);
-                return;
-            }
+            if (FisTamamlanmadi()) return;
             FrmFisListesi frm = (FrmFisListesi)Application.OpenForms["FrmFisListesi"];
             if (frm == null)
             {
@@ -347,14 +353,7 @@ namespace PcPOS
 
         private void btnBekleyenMusteriListesi_Click(object sender, EventArgs e)
         {
-            // A receipt is loaded only onto an empty screen, so its lines are not mixed with the
-            // current sale's.
-            if (_fisHareket.Count > 0)
-            {
-                FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
-                f.ShowDialog(this);
-                return;
-            }
+            if (FisTamamlanmadi()) return;
             FrmBekleyenMusteriListesi frm = (FrmBekleyenMusteriListesi)Application.OpenForms["FrmBekleyenMusteriListesi"];
             if (frm == null)
             {

@@ -63,14 +63,7 @@ namespace PcPOS
 
         private void btnSonFisCagir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // A receipt is loaded only onto an empty screen, so its lines are not mixed with the
-            // current sale's.
-            if (_fisHareket.Count > 0)
-            {
-                FrmDialogMessage f = new FrmDialogMessage("FİŞİ TAMAMLAYIN!", false);
-                f.ShowDialog(this);
-                return;
-            }
+            if (FisTamamlanmadi()) return;
             var son = fisRepo.SON_FIS();
             if (son == null)
             {

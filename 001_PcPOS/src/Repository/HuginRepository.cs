@@ -312,7 +312,6 @@ namespace PcPOS.Repository
                     default: kdv = 1; break;
                 }
                 var x = new CPResponse(bridge.Printer.PrintDepartment(kdv, Convert.ToDecimal(item.miktar), Convert.ToDecimal(item.genel_toplam), item.stok_adi, (int)-1));
-                kdv++;
             }
         }
 
