@@ -34,7 +34,7 @@ namespace PcPOS.Tests
             UpdateSonuc = Kur(s => s.UpdateDatabaseModel());
         }
 
-        string Kur(Func<ServicesOperations, string> adim)
+        public string Kur(Func<ServicesOperations, string> adim)
         {
             var servisRepo = new ServicesOperations(Servis);
             using (var form = new System.Windows.Forms.Form())

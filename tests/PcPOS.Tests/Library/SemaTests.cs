@@ -1,7 +1,6 @@
-using System.Linq;
 using System;
+using System.Linq;
 using Dapper;
-using DevExpress.XtraSplashScreen;
 using PcPOSLibrary.Data;
 using PcPOSLibrary.Repository;
 using Xunit;
@@ -63,9 +62,7 @@ namespace PcPOS.Tests.Library
             var fis = new FisRepository();
             var fis_id = fis.FIS_INSERT(new FISLER { fis_tip = 1, fis_grup = "TEST", fis_kayit_zamani = DateTime.Now, fis_kaydi_yapan = "TEST" });
             DataContext.connection.Execute("ALTER PROCEDURE FIS_LISTESI @bas_tarih datetime, @bit_tarih datetime as SELECT * FROM _VIEW_FIS_LISTESI where 1=0");
-            SplashScreenManager.ShowForm(null, typeof(BeklemeFormu), true, true);
-            try { new ServicesOperations(db.Servis).UpdateDatabaseModel(); }
-            finally { SplashScreenManager.CloseForm(); }
+            db.Kur(s => s.UpdateDatabaseModel());
             Assert.Contains(fis.FIS_LISTESI(DateTime.Today, DateTime.Today), f => f.fis_id == fis_id);
         }
 
