@@ -276,7 +276,7 @@ namespace PcPOS
                 {
                     DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitFormKayitEdiliyor), true, true);
                     DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("HUGİN BAĞLANTI KURULUYOR");
-                    var result = huginRepo.Connec();
+                    var result = huginRepo.Connect();
                     if (result.status)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("HUGİN BAĞLANTI BAŞARILI");

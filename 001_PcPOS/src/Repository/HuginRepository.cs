@@ -45,21 +45,21 @@ namespace PcPOS.Repository
 
         public static void Open()
         {
-            var serverAddress = new IPEndPoint(IPAddress.Parse("192.168.1.254"), Convert.ToInt32(4444));
+            var serverAddress = new IPEndPoint(IPAddress.Parse("192.168.1.254"), 4444);
 
-            var Socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            var socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             // Reads on this socket give up after 4500 ms.
-            Socket.ReceiveTimeout = 4500;
+            socket.ReceiveTimeout = 4500;
 
-            Socket.Connect(serverAddress);
-            Socket.Close();
+            socket.Connect(serverAddress);
+            socket.Close();
         }
         static string fiscalId = "FT40098922";
 
         public void ConnectionHugin()
         {
 
-            conn = new TCPConnection($"192.168.1.254", 4444);
+            conn = new TCPConnection("192.168.1.254", 4444);
             conn.Open();
             DeviceInfo info = new DeviceInfo();
 
@@ -73,7 +73,7 @@ namespace PcPOS.Repository
             info.Version = (new FileInfo(Assembly.GetExecutingAssembly().Location)).LastWriteTime.ToShortDateString();
             info.IP = IPAddress.Parse(GetIPAddress());
             info.IPProtocol = IPProtocol.IPV4;
-            info.Port = Convert.ToInt32(4444);
+            info.Port = 4444;
             // Pairing is attempted only when the connection reports open; otherwise the printer is
             // left unchanged.
             if (conn.IsOpen)
@@ -101,16 +101,16 @@ namespace PcPOS.Repository
         private static string GetIPAddress()
         {
             IPHostEntry Host;
-            string Hosts = "?";
+            string address = "?";
             Host = Dns.GetHostEntry(Dns.GetHostName());
             foreach (IPAddress IP in Host.AddressList)
             {
                 if (IP.AddressFamily == AddressFamily.InterNetwork)
                 {
-                    Hosts = IP.ToString();
+                    address = IP.ToString();
                 }
             }
-            return Hosts;
+            return address;
         }
         public static string CreateMD5(string input)
         {
@@ -153,7 +153,7 @@ namespace PcPOS.Repository
         /// clears it. Both branches report success; a failure to open or pair is reported with its
         /// message.
         /// </summary>
-        public ProcResponse Connec()
+        public ProcResponse Connect()
         {
             ProcResponse response = new ProcResponse();
             if (parametreler == null)
@@ -173,12 +173,11 @@ namespace PcPOS.Repository
                     }
                     else
                     {
-                        int Port = Convert.ToInt32(parametreler.yazarkasa_port);
-                        Connection = new TCPConnection(parametreler.yazarkasa_baglanti, Port);
+                        Connection = new TCPConnection(parametreler.yazarkasa_baglanti, parametreler.yazarkasa_port);
                     }
                     Connection.Open();
 
-                    MatchExDevice(parametreler.yazarkasa_seriport, parametreler.yazarkasa_baglanti, parametreler.yazarkasa_port.ToString(), parametreler.yazarkasa_seri_no);
+                    MatchExDevice(parametreler.yazarkasa_seriport, parametreler.yazarkasa_baglanti, parametreler.yazarkasa_port, parametreler.yazarkasa_seri_no);
 
                     response.status = true;
                     response.message = "BAŞARILI";
@@ -188,7 +187,6 @@ namespace PcPOS.Repository
                 {
                     Connection.Close();
                     Connection = null;
-                    var connect = "BAĞLANTIYI AÇ";
                     response.status = true;
                     response.message = "BAŞARILI";
                 }
@@ -202,7 +200,7 @@ namespace PcPOS.Repository
             return response;
         }
 
-        private void MatchExDevice(string seriPort, string ipAdres, string portt, string fiscalId)
+        private void MatchExDevice(string seriPort, string ipAdres, int port, string fiscalId)
         {
             DeviceInfo info = new DeviceInfo();
 
@@ -217,7 +215,7 @@ namespace PcPOS.Repository
             }
             info.Model = "HUGIN COMPACT";
 
-            info.Port = Convert.ToInt32(portt);
+            info.Port = port;
             // Pads the id to at least 8 characters, e.g. "1234" becomes "00001234".
             info.TerminalNo = fiscalId.PadLeft(8, '0');
 
@@ -276,7 +274,7 @@ namespace PcPOS.Repository
                         throw;
                     }
                     // The receipt, payment and report methods call through this static bridge, so
-                    // this pairing must have run first. A failed pairing throws to Connec above.
+                    // this pairing must have run first. A failed pairing throws to Connect above.
                     CPResponse.Bridge = this;
                     bridge = this;
                 }
@@ -292,7 +290,7 @@ namespace PcPOS.Repository
 
         public void StartFis()
         {
-            var x = new CPResponse(bridge.Printer.PrintDocumentHeader());
+            new CPResponse(bridge.Printer.PrintDocumentHeader());
         }
 
 
@@ -311,7 +309,7 @@ namespace PcPOS.Repository
                     case 20: kdv = 4; break;
                     default: kdv = 1; break;
                 }
-                var x = new CPResponse(bridge.Printer.PrintDepartment(kdv, Convert.ToDecimal(item.miktar), Convert.ToDecimal(item.genel_toplam), item.stok_adi, (int)-1));
+                new CPResponse(bridge.Printer.PrintDepartment(kdv, Convert.ToDecimal(item.miktar), Convert.ToDecimal(item.genel_toplam), item.stok_adi, -1));
             }
         }
 
@@ -320,26 +318,22 @@ namespace PcPOS.Repository
             // This overload always passes -1 as the credit item id; use the other overload to pass
             // one.
             int creditItemId = -1;
-            int paymentTypeID = odeme;
-            decimal totalPayment = total;
 
-            var g = new CPResponse(bridge.Printer.PrintPayment(paymentTypeID, creditItemId, totalPayment));
+            new CPResponse(bridge.Printer.PrintPayment(odeme, creditItemId, total));
         }
         public void Odeme(int odeme, int credit, decimal total)
         {
-            var paymentTypeID = odeme;
-            decimal totalPayment = total;
-            var g = new CPResponse(bridge.Printer.PrintPayment(paymentTypeID, credit, totalPayment));
+            new CPResponse(bridge.Printer.PrintPayment(odeme, credit, total));
         }
 
         public void Finish()
         {
-            var z = new CPResponse(bridge.Printer.CloseReceipt(true));
+            new CPResponse(bridge.Printer.CloseReceipt(true));
         }
 
         public void Void()
         {
-            var k = new CPResponse(bridge.Printer.VoidReceipt());
+            new CPResponse(bridge.Printer.VoidReceipt());
         }
         public ProcResponse saveProduct(int pluNo, string productName, int deptId, decimal price, int weighable, string barcode, int subCatId)
         {
@@ -348,7 +342,7 @@ namespace PcPOS.Repository
             {
                 // Calls the static printer directly; any exception is returned as a failed
                 // response instead of being thrown.
-                string ID = printer.SaveProduct(pluNo, productName, deptId, price, weighable, barcode, subCatId);
+                printer.SaveProduct(pluNo, productName, deptId, price, weighable, barcode, subCatId);
                 response.status = true;
                 response.message = "";
             }
@@ -362,12 +356,12 @@ namespace PcPOS.Repository
 
         public void ZRaporuAl()
         {
-            var k = new CPResponse(bridge.Printer.PrintZReport(GetPrintTarget()));
+            new CPResponse(bridge.Printer.PrintZReport(GetPrintTarget()));
         }
 
         public void XRaporuAl()
         {
-            var k = new CPResponse(bridge.Printer.PrintXReport(GetPrintTarget()));
+            new CPResponse(bridge.Printer.PrintXReport(GetPrintTarget()));
         }
 
         public void Log(string log)
