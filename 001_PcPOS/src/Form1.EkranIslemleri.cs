@@ -70,8 +70,8 @@ namespace PcPOS
 
             // Setting the total label fires lblGenelToplam_TextChanged, which refreshes the note
             // change-due labels after every row edit.
-            double gelma = ds.Sum(s => s.toplam);
-            lblGenelToplam.Text = gelma.ToString("n") + " ₺";
+            double toplam = ds.Sum(s => s.toplam);
+            lblGenelToplam.Text = toplam.ToString("n") + " ₺";
         }
 
         private void txtMiktar_KeyDown(object sender, KeyEventArgs e)
@@ -130,40 +130,40 @@ namespace PcPOS
         {
             var ds = bndFisListesi.DataSource as List<FisHareketView>;
 
-            double gelma = ds.Sum(s => s.toplam);
+            double toplam = ds.Sum(s => s.toplam);
 
             // Change due for 20, 50, 100 and 200 notes. With a total of 37.50 these read 0 ₺,
             // 12.50, 62.50 and 162.50. Any note at or below the total shows "0 ₺".
-            if (gelma < 20)
+            if (toplam < 20)
             {
-                double sonuc = (20.00) - (gelma);
+                double sonuc = (20.00) - (toplam);
                 lbl20TL.Text = sonuc.ToString("n");
             }
             else
             {
                 lbl20TL.Text = "0 ₺";
             }
-            if (gelma < 50)
+            if (toplam < 50)
             {
-                double sonuc = (50.00) - (gelma);
+                double sonuc = (50.00) - (toplam);
                 lbl50TL.Text = sonuc.ToString("n");
             }
             else
             {
                 lbl50TL.Text = "0 ₺";
             }
-            if (gelma < 100)
+            if (toplam < 100)
             {
-                double sonuc = (100.00) - (gelma);
+                double sonuc = (100.00) - (toplam);
                 lbl100TL.Text = sonuc.ToString("n");
             }
             else
             {
                 lbl100TL.Text = "0 ₺";
             }
-            if (gelma < 200)
+            if (toplam < 200)
             {
-                double sonuc = (200.00) - (gelma);
+                double sonuc = (200.00) - (toplam);
                 lbl200TL.Text = sonuc.ToString("n");
             }
             else
@@ -189,7 +189,7 @@ namespace PcPOS
                 if (frm == null)
                 {
                     frm = new FrmIslemler();
-                    DialogResult result = frm.ShowDialog();
+                    frm.ShowDialog();
 
                     txtBarkod.Focus();
                     // Receipt type and its label are taken from the dialog whatever button closed
@@ -304,7 +304,7 @@ namespace PcPOS
                 if (frm == null)
                 {
                     frm = new FrmMenu();
-                    DialogResult result = frm.ShowDialog();
+                    frm.ShowDialog();
                     txtBarkod.Focus();
                 }
                 else
@@ -358,13 +358,13 @@ namespace PcPOS
             if (frm == null)
             {
                 frm = new FrmBekleyenMusteriListesi();
-                DialogResult result = frm.ShowDialog();
+                frm.ShowDialog();
                 // Only the selection decides, not the dialog result. Null means no customer was
                 // picked.
-                var danger = frm.bekleyenMusteri;
-                if (danger != null)
+                var bekleyenMusteri = frm.bekleyenMusteri;
+                if (bekleyenMusteri != null)
                 {
-                    this.fis_id = danger.fis_id;
+                    this.fis_id = bekleyenMusteri.fis_id;
                     var lists = fisRepo.STOK_HAREKETLERI(this.fis_id);
 
                     foreach (var item in lists)
@@ -407,8 +407,8 @@ namespace PcPOS
 
             // Summing the now empty list writes 0.00 ₺, which also resets the change-due labels
             // through the TextChanged handler.
-            double gelma = _fisHareket.Sum(s => s.toplam);
-            lblGenelToplam.Text = gelma.ToString("n") + " ₺";
+            double toplam = _fisHareket.Sum(s => s.toplam);
+            lblGenelToplam.Text = toplam.ToString("n") + " ₺";
             fis_hareket = FIS_HAREKET_TIP_ENUM.SATIS;
             // Zero marks the new receipt so the next save is not tied to a reopened or recalled
             // one.
@@ -493,7 +493,7 @@ namespace PcPOS
                 DialogResult result = frm.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    var depar = frm.departman;
+                    var departman = frm.departman;
 
                     // Name, id, barcode and balance come from the stock record found by
                     // "DEPARTMAN". Price comes from the dialog and VAT from the chosen department.
@@ -511,8 +511,8 @@ namespace PcPOS
                     fh.miktar = 1;
                     fh.stok_id = stok.stok_id;
                     fh.fiyat = frm.fiyat;
-                    fh.kdv = (int)depar.dep_kdv;
-                    fh.sira_no = _fisHareket.Count == 0 ? 1 : _fisHareket.Count + 1;
+                    fh.kdv = departman.dep_kdv;
+                    fh.sira_no = _fisHareket.Count + 1;
                     fh.barkod = stok.stok_barkod;
                     fh.stok_bakiye = Convert.ToDouble(stok.stok_bakiye);
                     _fisHareket.Add(fh);
@@ -530,14 +530,14 @@ namespace PcPOS
             }
         }
         /// <summary>
-        /// Fills the category buttons with the page starting at skip. Only the first button's
-        /// category loads its PLU buttons. Unused buttons stay blank from ClearPluButton.
+        /// Fills the category buttons with the page starting at skip_kategori. Only the first button's
+        /// category loads its PLU buttons. Unused buttons stay blank from ClearPluKategoriButton.
         /// </summary>
         private void LoadPluKategori()
         {
-            ClearPluButton();
+            ClearPluKategoriButton();
             int s = 1;
-            var list = _pluList.Skip(skip).Take(len).ToList();
+            var list = _pluList.Skip(skip_kategori).Take(kategori_len).ToList();
 
             foreach (var item in list)
             {
@@ -584,23 +584,23 @@ namespace PcPOS
 
         /// <summary>
         /// Moves to the next page of seven categories and wraps to the first when the page is
-        /// empty. With 15 categories skip goes 0, 7, 14, then 21 yields nothing and resets to 0.
+        /// empty. With 15 categories skip_kategori goes 0, 7, 14, then 21 yields nothing and resets to 0.
         /// With no categories at all the buttons stay blank.
         /// </summary>
         private void btnPluKategoriSonraki_Click(object sender, EventArgs e)
         {
             int s = 1;
-            skip = skip + len;
+            skip_kategori = skip_kategori + kategori_len;
 
-            var list = _pluList.Skip(skip).Take(len).ToList();
+            var list = _pluList.Skip(skip_kategori).Take(kategori_len).ToList();
 
             if (list.Count == 0)
             {
-                skip = 0;
-                list = _pluList.Skip(skip).Take(len).ToList();
+                skip_kategori = 0;
+                list = _pluList.Skip(skip_kategori).Take(kategori_len).ToList();
 
             }
-            ClearPluButton();
+            ClearPluKategoriButton();
 
             foreach (var item in list)
             {
@@ -649,7 +649,7 @@ namespace PcPOS
         /// Tag is reset to string.Empty, not null, so unused buttons carry an empty string rather
         /// than a category id.
         /// </summary>
-        private void ClearPluButton()
+        private void ClearPluKategoriButton()
         {
             btnPluKategori1.Text = string.Empty;
             btnPluKategori1.Tag = string.Empty;

@@ -29,14 +29,14 @@ namespace PcPOS
         void FisKaydet(List<FisHareketView> model, string odeme_tipi, CARILER cari = null, string fis_grup = "RS", int? fis_idi = null)
         {
             // A single zero-priced line blocks the whole receipt, and nothing is written.
-            bool rule = false;
+            bool sifirFiyat = false;
             foreach (var item in model)
             {
                 if (item.fiyat == 0)
-                    rule = true;
+                    sifirFiyat = true;
             }
 
-            if (rule)
+            if (sifirFiyat)
             {
                 // The wait form is closed before the modal message so that it does not cover the
                 // dialog.
@@ -261,20 +261,20 @@ namespace PcPOS
 
                 if(sistem != null)
                 {
-                    // A value of 2 asks before printing and 3 prints without asking. Any other
-                    // value, or no settings row at all, prints nothing.
-                    if(sistem.fis_yazdir == 2)
+                    // yazmadan_sor asks before printing and direkt_yaz prints without asking. Any
+                    // other value, or no settings row at all, prints nothing.
+                    if(sistem.fis_yazdir == (int)SISTEM_AYARLARI_FIS_YAZDIR_ENUM.yazmadan_sor)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-                        FrmPrintDialog dd = new FrmPrintDialog();
-                        var result = dd.ShowDialog();
+                        FrmPrintDialog frmYazdir = new FrmPrintDialog();
+                        var result = frmYazdir.ShowDialog();
                         // Cancelling the print dialog skips only the printout.
                         if (result != DialogResult.Cancel)
                         {
                             printRepo.print(pcpos, "PCPOS");
                         }
                     }
-                    else if(sistem.fis_yazdir == 3)
+                    else if(sistem.fis_yazdir == (int)SISTEM_AYARLARI_FIS_YAZDIR_ENUM.direkt_yaz)
                     {
                         //OTOMATİK YAZDIR
                         printRepo.print(pcpos, "PCPOS");
@@ -347,14 +347,14 @@ namespace PcPOS
         /// </summary>
         void FisKaydet(List<FisHareketView> model, decimal nakit, decimal kredi, decimal veresiye, int banka_id, CARILER cari = null, int? fis_idi = null)
         {
-            bool rule = false;
+            bool sifirFiyat = false;
             foreach (var item in model)
             {
                 if (item.fiyat == 0)
-                    rule = true;
+                    sifirFiyat = true;
             }
 
-            if (rule)
+            if (sifirFiyat)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
@@ -574,11 +574,11 @@ namespace PcPOS
 
                 if (sistem != null)
                 {
-                    if (sistem.fis_yazdir == 2)
+                    if (sistem.fis_yazdir == (int)SISTEM_AYARLARI_FIS_YAZDIR_ENUM.yazmadan_sor)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-                        FrmPrintDialog dd = new FrmPrintDialog();
-                        var result = dd.ShowDialog();
+                        FrmPrintDialog frmYazdir = new FrmPrintDialog();
+                        var result = frmYazdir.ShowDialog();
                         if (result == DialogResult.Cancel)
                         {
                             return;
@@ -586,7 +586,7 @@ namespace PcPOS
 
                         printRepo.print(pcpos, "PCPOS");
                     }
-                    else if (sistem.fis_yazdir == 3)
+                    else if (sistem.fis_yazdir == (int)SISTEM_AYARLARI_FIS_YAZDIR_ENUM.direkt_yaz)
                     {
                         //OTOMATİK YAZDIR
                         printRepo.print(pcpos, "PCPOS");

@@ -14,7 +14,7 @@ namespace PcPOS
     public partial class Form1 : XtraForm
     {
         /// <summary>
-        /// Sale receipt XML file kept in the application's startup folder.
+        /// The sale grid's saved column layout (XML), kept in the application's startup folder.
         /// </summary>
         static string path = Application.StartupPath + "\\satis_fisi.xml";
     }

@@ -30,10 +30,10 @@ namespace PcPOS
             // necessarily the one shown.
             plu_kategori_id = kategori_id;
             // YANİ 27ADET PLU VAR 
-            ClearPluButton2();
+            ClearPluButton();
             // The field is replaced on every call, so it always holds the whole category, not just
             // the page. Skip throws ArgumentNullException if viewList returns null. An empty
-            // result fills no keys, which leaves them as ClearPluButton2 left them.
+            // result fills no keys, which leaves them as ClearPluButton left them.
             _pluMenuList = pluRepo.viewList(kategori_id);
 
 
@@ -51,7 +51,7 @@ namespace PcPOS
             // to other keys.
             foreach (var item in list)
             {
-                #region plu_ile uygun ürintereni ekrana getirme
+                #region plu_ile uygun ürünleri ekrana getirme
                 // Exactly one branch runs per item. If plu_len is above 27, items after the 27th
                 // match no branch and get no key, but skip_no still counts them. Adding keys means
                 // adding branches here and raising the count in the clearing code too.

@@ -33,16 +33,14 @@ namespace PcPOS
             }
             else
             {
-                int satırDoluMu = 1;
-
                 skip_plu = skip_plu + plu_len;
 
-                var items2 = _pluMenuList.Skip(skip_plu).Take(plu_len).ToList();
+                var list = _pluMenuList.Skip(skip_plu).Take(plu_len).ToList();
 
-                if (items2.Count == 0)
+                if (list.Count == 0)
                 {
                     skip_plu = 0;
-                    items2 = _pluMenuList.Skip(skip_plu).Take(plu_len).ToList();
+                    list = _pluMenuList.Skip(skip_plu).Take(plu_len).ToList();
                 }
 
                 LoadPlu(plu_kategori_id);

@@ -11,7 +11,7 @@ namespace PcPOS
         /// added to the grid needs its own block here, or it keeps the previous product's picture,
         /// caption and link.
         /// </summary>
-        private void ClearPluButton2()
+        private void ClearPluButton()
         {
             // Drops the product picture, so a button that gets no new picture shows none instead
             // of the old product's.

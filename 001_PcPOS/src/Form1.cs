@@ -28,8 +28,8 @@ namespace PcPOS
         /// <summary>
         /// The value 7 equals the number of btnPluKategori buttons.
         /// </summary>
-        int len = 7;
-        int skip = 0;
+        int kategori_len = 7;
+        int skip_kategori = 0;
 
         /// <summary>
         /// The value 27 equals the number of btnPlu buttons.
@@ -557,9 +557,8 @@ namespace PcPOS
                 // way.
                 fisHar.fiyat = Convert.ToDouble(stok.stok_satis_fiyat);
                 fisHar.kdv = stok.stok_satis_kdv;
-                // Both branches give Count + 1, so with 3 lines on the receipt the new line gets
-                // 4.
-                fisHar.sira_no = _fisHareket.Count == 0 ? 1 : _fisHareket.Count + 1;
+                // The new line takes the next number, so with 3 lines on the receipt it gets 4.
+                fisHar.sira_no = _fisHareket.Count + 1;
                 fisHar.barkod = barkod;
                 fisHar.stok_bakiye = Convert.ToDouble(stok.stok_bakiye);
                 // The grid reads this list through bndFisListesi, so RefreshData is needed to show
