@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using PcPOS.Helpers;
 using PcPOS.Properties;
@@ -77,7 +76,7 @@ namespace PcPOS.Form
             FrmYeniCari frmYeniCari = (FrmYeniCari)System.Windows.Forms.Application.OpenForms["FrmYeniCari"];
             if (frmYeniCari == null)
             {
-                (frmYeniCari = new FrmYeniCari(null, null)).Show();
+                new FrmYeniCari(null, null).Show();
             }
             else
             {
@@ -103,7 +102,7 @@ namespace PcPOS.Form
                 // A missing balance is passed as 0.
                 PcPOSLibrary.Data.CARILER cari = cariRepo.get(secilenCari.cari_id);
                 _VIEW_CARI_HESAP_BAKIYE bakiye = cariRepo.getBakiye(secilenCari.cari_id);
-                (frmYeniCari = new FrmYeniCari(cari, new decimal?((bakiye != null) ? bakiye.bakiye : 0m))).Show();
+                new FrmYeniCari(cari, (bakiye != null) ? bakiye.bakiye : 0m).Show();
             }
             else
             {
@@ -115,8 +114,7 @@ namespace PcPOS.Form
         {
             // The list is loaded once, when the form loads. BestFitColumns runs after binding so
             // the column widths fit the loaded rows.
-            List<_VIEW_CARI_HESAP_BAKIYE> bndCariListesi_DataSource = cariRepo.getBakiyeList();
-            bndCariListesi.DataSource = bndCariListesi_DataSource;
+            bndCariListesi.DataSource = cariRepo.getBakiyeList();
             gridVCariListesi.BestFitColumns();
         }
 
@@ -136,7 +134,7 @@ namespace PcPOS.Form
             FrmCariHareketList frmCariHareketList = (FrmCariHareketList)System.Windows.Forms.Application.OpenForms["FrmCariHareketList"];
             if (frmCariHareketList == null)
             {
-                (frmCariHareketList = new FrmCariHareketList(secilenCari.cari_unvan, secilenCari.cari_id)).Show();
+                new FrmCariHareketList(secilenCari.cari_unvan, secilenCari.cari_id).Show();
             }
             else
             {
