@@ -25,7 +25,7 @@ namespace PcPOSLibrary.View
         /// iskonto is a percentage of the rounded line total, e.g. 10 on 7.50 gives 0.75, so
         /// genel_yekun is 6.75. A zero iskonto always gives 0.
         /// </summary>
-        public double iskonto_toplam { get { return (iskonto != 0) ? toplam * Convert.ToDouble(Convert.ToDouble(iskonto) / Convert.ToDouble("100")) : 0; } }
+        public double iskonto_toplam { get { return (iskonto != 0) ? toplam * (iskonto / 100) : 0; } }
         public double kdv_toplam
         {
             get
