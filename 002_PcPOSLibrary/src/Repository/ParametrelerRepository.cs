@@ -40,12 +40,12 @@ namespace PcPOSLibrary.Repository
             return connection.Execute("UPDATE_TERAZI_BARKOD", parameters , commandType: CommandType.StoredProcedure);
         }
 
-        public int updateAdetliBarkod(string teraziBarkod)
+        public int updateAdetliBarkod(string adetliBarkod)
         {
             IDbConnection connection = DataContext.connection;
             var parameters = new
             {
-                param_stok_kod = teraziBarkod
+                param_stok_kod = adetliBarkod
             };
 
             return connection.Execute("UPDATE_ADETLI_BARKOD", parameters, commandType: CommandType.StoredProcedure);
