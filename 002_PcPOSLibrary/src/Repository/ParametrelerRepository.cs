@@ -98,7 +98,7 @@ namespace PcPOSLibrary.Repository
                 // + 1 = 13, so 130.
                 string y = sum.ToString().Substring(0, 2);
                 int sy = Convert.ToInt32(y) + 1;
-                roundedSum = 10 * Convert.ToInt32(sy);
+                roundedSum = 10 * sy;
             }
 
             int finalCDigit = roundedSum - sum;
