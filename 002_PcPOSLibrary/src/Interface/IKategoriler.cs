@@ -9,8 +9,8 @@ namespace PcPOSLibrary.Interface
     /// </summary>
     interface IKategoriler
     {
-        int insert(KATEGORILER barkod);
-        int update(KATEGORILER barkod);
+        int insert(KATEGORILER kategori);
+        int update(KATEGORILER kategori);
         int delete(int kategori_id);
         List<KATEGORILER> getList();
         /// <summary>

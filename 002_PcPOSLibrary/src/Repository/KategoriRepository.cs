@@ -46,7 +46,7 @@ namespace PcPOSLibrary.Repository
             return DataContext.connection.Execute("KATEGORILER_INSERT", kategori, commandType: CommandType.StoredProcedure);
         }
 
-        public int update(KATEGORILER barkod)
+        public int update(KATEGORILER kategori)
         {
             // Always throws; categories cannot be updated through this method.
             throw new NotSupportedException();
