@@ -6,6 +6,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data.SQLite;
 using PcPOSLibrary.Data;
+using PcPOSLibrary.Enum;
 
 namespace PcPOSLibrary.Repository
 {
@@ -479,7 +480,7 @@ namespace PcPOSLibrary.Repository
             if (t != null) return true;
 
             t = new SISTEM_AYARLARI();
-            t.fis_yazdir = 3;
+            t.fis_yazdir = (int)SISTEM_AYARLARI_FIS_YAZDIR_ENUM.direkt_yaz;
             t.sol_menu = false;
             t.terazi_marka = "yok";
             t.terazi_baglanti = "";
@@ -507,7 +508,7 @@ namespace PcPOSLibrary.Repository
             t.satisp_depo_id = 1;
             t.satisp_banka_id = 1;
             t.satisp_id = 1;
-            t.satisp_fiyat_no = 1;
+            t.satisp_fiyat_no = FIYAT_TIP_ENUM.FIYAT_1;
 
             insertSatisParametreleri(t);
 
