@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using PcPOSLibrary.Interface;
 using PcPOSLibrary.Data;
+using PcPOSLibrary.Enum;
 using System.Data;
 using System.Data.SqlClient;
 using Dapper;
@@ -15,7 +16,7 @@ namespace PcPOSLibrary.Repository
         /// <summary>
         /// satis_fiyat_no defaults to 1; returns null when no stock matches the barcode.
         /// </summary>
-        public STOKLAR barkod_ara(string barkod, int satis_fiyat_no = 1)
+        public STOKLAR barkod_ara(string barkod, int satis_fiyat_no = FIYAT_TIP_ENUM.FIYAT_1)
         {
             return DataContext.connection.Query<STOKLAR>("BARKOD_ARA", new
             {
