@@ -18,7 +18,7 @@ namespace PcPOS
 {
     public partial class Form1 : DevExpress.XtraEditors.XtraForm
     {
-        private List<PLU_KATEGORI> _pluList = new List<PLU_KATEGORI>();
+        private List<PLU_KATEGORI> _pluKategoriList = new List<PLU_KATEGORI>();
         /// <summary>
         /// Zero after a new receipt. It holds the reopened or recalled receipt's id after loading
         /// one.
@@ -537,7 +537,7 @@ namespace PcPOS
         {
             ClearPluKategoriButton();
             int s = 1;
-            var list = _pluList.Skip(skip_kategori).Take(kategori_len).ToList();
+            var list = _pluKategoriList.Skip(skip_kategori).Take(kategori_len).ToList();
 
             foreach (var item in list)
             {
@@ -592,12 +592,12 @@ namespace PcPOS
             int s = 1;
             skip_kategori = skip_kategori + kategori_len;
 
-            var list = _pluList.Skip(skip_kategori).Take(kategori_len).ToList();
+            var list = _pluKategoriList.Skip(skip_kategori).Take(kategori_len).ToList();
 
             if (list.Count == 0)
             {
                 skip_kategori = 0;
-                list = _pluList.Skip(skip_kategori).Take(kategori_len).ToList();
+                list = _pluKategoriList.Skip(skip_kategori).Take(kategori_len).ToList();
 
             }
             ClearPluKategoriButton();

@@ -378,7 +378,7 @@ namespace PcPOS
             // The Tag holds the sale type code that goes with the "SATIŞ" caption.
             lblSatisTip.Tag = "1";
             // PLU categories are loaded once at startup; changes made later need a new Form1.
-            _pluList = pluRepo.list();
+            _pluKategoriList = pluRepo.list();
             LoadPluKategori();
         }
         private void Form1_KeyDown(object sender, KeyEventArgs e)
