@@ -93,13 +93,28 @@ namespace PcPOS.Form
         private void btnZRaporu_Click(object sender, EventArgs e)
         {
             HelperRepository.ButtonClick();
-            Form1.huginRepo.ZRaporuAl();
+            // A register that cannot be reached is reported as on the sales screen, and the program goes on.
+            try
+            {
+                Form1.huginRepo.ZRaporuAl();
+            }
+            catch (Exception ex)
+            {
+                new FrmDialogMessage(ex.Message, false).ShowDialog(this);
+            }
         }
 
         private void btnXRaporu_Click(object sender, EventArgs e)
         {
             HelperRepository.ButtonClick();
-            Form1.huginRepo.XRaporuAl();
+            try
+            {
+                Form1.huginRepo.XRaporuAl();
+            }
+            catch (Exception ex)
+            {
+                new FrmDialogMessage(ex.Message, false).ShowDialog(this);
+            }
         }
 
         private void btnKapat_Click(object sender, EventArgs e)

@@ -164,6 +164,32 @@ namespace PcPOS.Tests.Program
                     Assert.StartsWith("X RAPORU", satirlar[satirlar.Length - 2]);
                     Assert.StartsWith("Z RAPORU", satirlar[satirlar.Length - 1]);
                 });
+
+            // With the register unreachable, as at a start with it switched off, each report shows the error and the program goes on.
+            typeof(PcPOS.Repository.HuginRepository).GetField("bridge", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            dinleyici.Start();
+            var port = ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port;
+            dinleyici.Stop();
+            var mesajlar = new List<string>();
+            Tamam(mesajlar);
+            SalesScreen.Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = port; }, () =>
+            {
+                using (var satis = new SalesScreen(db))
+                {
+                    var menu = Ac(() => new FrmMenu());
+                    Tamam(mesajlar);
+                    Tamam(mesajlar);
+                    Ui.Run(() =>
+                    {
+                        menu.btnXRaporu.PerformClick();
+                        menu.btnZRaporu.PerformClick();
+                    });
+                    Assert.True(Ui.Run(() => menu.Visible && satis.Form.Visible));
+                    Kapat(menu);
+                }
+            });
+            Assert.Equal(3, mesajlar.Count);
         }
 
         /// <summary>Clicks the menu button; a window that is not modal closes the menu and comes up after it.</summary>
