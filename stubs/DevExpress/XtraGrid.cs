@@ -226,6 +226,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             column.DataSource = (ListBindingHelper.GetList(lookUp.DataSource) as IList)?.Cast<object>().Select(o => Value(o, lookUp.ValueMember)).ToList();
         }
 
+        // A pending edit ends before the rows go; a value that cannot be converted is dropped.
+        static void EndEdit(DataGridView g) { if (g.IsCurrentCellInEditMode && !g.EndEdit()) g.CancelEdit(); }
+
         internal override void Rebuild()
         {
             var g = G;
@@ -233,6 +236,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var source = GridControl.DataSource;
             list = source == null ? null : ListBindingHelper.GetList(source) as IList;
             var props = source == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(source);
+            EndEdit(g);
             filling = true;
             g.Rows.Clear();
             g.Columns.Clear();
@@ -286,6 +290,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var g = G;
             if (g == null || quiet || updating > 0 || InitCount > 0 || GridControl.InitCount > 0) return;
+            EndEdit(g);
             int focused = FocusedRowHandle;
             rows.Clear();
             if (list != null) rows.AddRange(list.Cast<object>().Where(Passes));

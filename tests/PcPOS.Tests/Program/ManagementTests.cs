@@ -186,6 +186,38 @@ namespace PcPOS.Tests.Program
         }
 
         [Fact]
+        public void PluKategorisiSiraNoIleKaydedilir()
+        {
+            var pluRepo = new PluRepository();
+            var ad = DatabaseFixture.Kod("PK");
+            pluRepo.insert(new PLU_KATEGORI { plu_kategori_ad = ad, plu_kategori_sira = 5 });
+            var mesajlar = new List<string>();
+            var frm = Ac(() => new FrmPlular());
+            try
+            {
+                // KAYDET pressed while SIRA NO is still being edited: a number is stored, a non-number is dropped.
+                foreach (var yazilan in new[] { "9", "X" })
+                {
+                    var satir = Liste<PLU_KATEGORI>(frm, "bndPlular").FindIndex(k => k.plu_kategori_ad == ad);
+                    Tamam(mesajlar);
+                    Ui.Run(() =>
+                    {
+                        var g = Alan<Control>(frm, "gridPluKategori").Controls.OfType<DataGridView>().Single();
+                        g.CurrentCell = g["plu_kategori_sira", satir];
+                        g.BeginEdit(true);
+                        g.EditingControl.Text = yazilan;
+                        var kaydet = Alan<SimpleButton>(frm, "btnKaydet");
+                        kaydet.Focus();
+                        kaydet.PerformClick();
+                    });
+                    Assert.Equal(9, pluRepo.list().Single(k => k.plu_kategori_ad == ad).plu_kategori_sira);
+                }
+                Assert.Equal(new[] { "KAYIT TAMAMLANDI", "KAYIT TAMAMLANDI" }, mesajlar);
+            }
+            finally { Kapat(frm); }
+        }
+
+        [Fact]
         public void KasaEklenirVeListelenir()
         {
             var kod = DatabaseFixture.Kod("KS");
