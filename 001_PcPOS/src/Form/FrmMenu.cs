@@ -93,23 +93,21 @@ namespace PcPOS.Form
         private void btnZRaporu_Click(object sender, EventArgs e)
         {
             HelperRepository.ButtonClick();
-            // A register that cannot be reached is reported as on the sales screen, and the program goes on.
-            try
-            {
-                Form1.huginRepo.ZRaporuAl();
-            }
-            catch (Exception ex)
-            {
-                new FrmDialogMessage(ex.Message, false).ShowDialog(this);
-            }
+            RaporAl(() => Form1.huginRepo.ZRaporuAl());
         }
 
         private void btnXRaporu_Click(object sender, EventArgs e)
         {
             HelperRepository.ButtonClick();
+            RaporAl(() => Form1.huginRepo.XRaporuAl());
+        }
+
+        // A register that cannot be reached is reported as on the sales screen, and the program goes on.
+        private void RaporAl(Action rapor)
+        {
             try
             {
-                Form1.huginRepo.XRaporuAl();
+                rapor();
             }
             catch (Exception ex)
             {
