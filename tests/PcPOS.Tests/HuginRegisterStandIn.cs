@@ -32,6 +32,16 @@ namespace PcPOS.Tests
             return register;
         }
 
+        /// <summary>A loopback port where nothing listens, as for a register that is switched off.</summary>
+        public static int BosPort()
+        {
+            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            dinleyici.Start();
+            var port = ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port;
+            dinleyici.Stop();
+            return port;
+        }
+
         public void Dispose()
         {
             if (!process.HasExited)

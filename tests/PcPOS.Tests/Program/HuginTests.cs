@@ -107,10 +107,7 @@ namespace PcPOS.Tests.Program
         [Fact]
         public void KasaYokkenBaglantiHatasiGosterilirSatisYineKaydedilir()
         {
-            var dinleyici = new TcpListener(IPAddress.Loopback, 0);
-            dinleyici.Start();
-            var port = ((IPEndPoint)dinleyici.LocalEndpoint).Port;
-            dinleyici.Stop();
+            var port = HuginRegisterStandIn.BosPort();
             string hata;
             using (var istemci = new TcpClient())
                 hata = Assert.Throws<SocketException>(() => istemci.Connect(IPAddress.Loopback, port)).Message;

@@ -167,10 +167,7 @@ namespace PcPOS.Tests.Program
 
             // With the register unreachable, as at a start with it switched off, each report shows the error and the program goes on.
             typeof(PcPOS.Repository.HuginRepository).GetField("bridge", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            dinleyici.Start();
-            var port = ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port;
-            dinleyici.Stop();
+            var port = HuginRegisterStandIn.BosPort();
             var mesajlar = new List<string>();
             Tamam(mesajlar);
             SalesScreen.Ayarla(a => { a.yazar_kasa = "hugin"; a.yazarkasa_baglanti = "127.0.0.1"; a.yazarkasa_port = port; }, () =>
